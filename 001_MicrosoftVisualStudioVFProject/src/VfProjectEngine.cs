@@ -87,6 +87,15 @@ namespace Microsoft.VisualStudio.VFProject
         [System.Runtime.InteropServices.DispId(225)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string Evaluate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string In);
+        public virtual extern event _dispVFProjectEngineEvents_ItemAddedEventHandler ItemAdded;
+        public virtual extern event _dispVFProjectEngineEvents_ItemRemovedEventHandler ItemRemoved;
+        public virtual extern event _dispVFProjectEngineEvents_ItemRenamedEventHandler ItemRenamed;
+        public virtual extern event _dispVFProjectEngineEvents_ItemMovedEventHandler ItemMoved;
+        public virtual extern event _dispVFProjectEngineEvents_ItemPropertyChangeEventHandler ItemPropertyChange;
+        public virtual extern event _dispVFProjectEngineEvents_SccEventEventHandler SccEvent;
+        public virtual extern event _dispVFProjectEngineEvents_ReportErrorEventHandler ReportError;
+        public virtual extern event _dispVFProjectEngineEvents_ProjectBuildStartedEventHandler ProjectBuildStarted;
+        public virtual extern event _dispVFProjectEngineEvents_ProjectBuildFinishedEventHandler ProjectBuildFinished;
     }
 
 }

@@ -9,10 +9,12 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using EnvDTE;
 using EnvDTE80;
+using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Debugger.Interop;
 using Microsoft.VisualStudio.OLE.Interop;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
+using STATSTG = Microsoft.VisualStudio.OLE.Interop.STATSTG;
 
 namespace VSAccess
 {

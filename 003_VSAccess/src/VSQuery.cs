@@ -1079,7 +1079,7 @@ namespace VSAccess
                     if (moduleLoadEvent.GetModule(out module, ref moduleName, ref fLoad) == 0)
                     {
                         MODULE_INFO[] moduleInfo = new MODULE_INFO[1];
-                        int res = module.GetInfo((uint)enum_MODULE_INFO_FIELDS.MIF_ALLFIELDS, moduleInfo);
+                        int res = module.GetInfo(enum_MODULE_INFO_FIELDS.MIF_ALLFIELDS, moduleInfo);
                         if (0 == res)
                         {
                             // find our co-process id
