@@ -13,7 +13,6 @@ using IAsyncResult = System.IAsyncResult;
 using VSComCast = Microsoft.VisualStudio.Shell.ServiceProvider;
 using VSDebugExtension.Windows;
 
-using VSDebugExtension.Vulcan;
 using System.Xml;
 using VSAccess;
 using VSDebugExtension;

@@ -49,9 +49,9 @@ namespace VSDebugExtension
             try 
             {
                 string AsmPath  = Assembly.GetExecutingAssembly().Location;
-                // Keeps everything before the last backslash, e.g. "C:\x\ext\a.dll" becomes
-                // "C:\x\ext".
-                AsmPath         = AsmPath.Substring(0, AsmPath.LastIndexOf('\\'));
+                // Keeps everything before the last directory separator, e.g. "C:\x\ext\a.dll"
+                // becomes "C:\x\ext".
+                AsmPath         = AsmPath.Substring(0, AsmPath.LastIndexOf(Path.DirectorySeparatorChar));
                 Directory.SetCurrentDirectory(AsmPath);
 
                 EnvDTE.Properties props = dte.get_Properties("Environment", "International");

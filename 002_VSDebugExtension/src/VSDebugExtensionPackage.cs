@@ -124,7 +124,7 @@ namespace VSDebugExtension
 
 			// Make sure that we only handle commands of our command set
 			if (guidCmdGroup != GuidList.guidVSDebugExtensionCmdSet)
-				return OleConstants.OLECMDERR_E_NOTSUPPORTED;
+				return (int)Microsoft.VisualStudio.OLE.Interop.Constants.OLECMDERR_E_NOTSUPPORTED;
 
 			OLECMDF res_command;
 			for (uint cmd = 0; cmd < cmdCount; cmd++)
@@ -148,7 +148,7 @@ namespace VSDebugExtension
 					// Can't identify command id
 					res_command = OLECMDF.OLECMDF_INVISIBLE;
 					// Unknown commands are reported invisible and without the SUPPORTED flag.
-					res = OleConstants.OLECMDERR_E_NOTSUPPORTED;
+					res = (int)Microsoft.VisualStudio.OLE.Interop.Constants.OLECMDERR_E_NOTSUPPORTED;
 				}
 				prgCmds[cmd].cmdf = (uint)res_command;
 			}

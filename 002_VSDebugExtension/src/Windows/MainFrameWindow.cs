@@ -9,6 +9,7 @@ using VSDebugExtension.Dialogs;
 using VSDebugExtension.Windows;    
 using VSDebugExtension.Dialogs.Controls;   //Control
 using VSDebugExtension;
+using Actions = VSDebugExtension;
 
 namespace VSDebugExtension.Windows
 {
@@ -44,7 +45,7 @@ namespace VSDebugExtension.Windows
         // updateActionSet
         private void updateActionSet(XmlElement xmlActionSet)
         {
-            VSDebugExtension.Actions.ActionMgr actionMgr = VSDebugExtension.Actions.ActionMgr.getInstance();
+            ActionMgr actionMgr = ActionMgr.getInstance();
 
             // Only ActionState elements with an ID are applied. Each of Enabled, Visible and
             // Checked is changed only when present, so an absent attribute leaves that state as it
@@ -154,7 +155,7 @@ namespace VSDebugExtension.Windows
                 String p = System.Reflection.Assembly.GetExecutingAssembly().Location;
                 // Cuts the file name off the assembly path, leaving its directory; the
                 // Documentation folder is two levels above it.
-                p = p.Substring(0, p.LastIndexOf("\\"));
+                p = p.Substring(0, p.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 
                 // Construct path to Getting Started Guide
                 string localesPath = p + @"\..\..\Documentation\";

@@ -132,7 +132,7 @@ namespace VSDebugExtension.Windows
             return VSConstants.E_NOTIMPL; 
         }
 
-        public int GetName(uint gnType, out string pbstrFileName)
+        public int GetName(enum_GETNAME_TYPE gnType, out string pbstrFileName)
         {
             pbstrFileName = _filename;
             return VSConstants.S_OK;
@@ -163,7 +163,7 @@ namespace VSDebugExtension.Windows
             return VSConstants.E_NOTIMPL; 
         }
 
-        public int Compare(uint compare, IDebugDocumentContext2[] rgpDocContextSet, uint dwDocContextSetLen, out uint pdwDocContext)
+        public int Compare(enum_DOCCONTEXT_COMPARE compare, IDebugDocumentContext2[] rgpDocContextSet, uint dwDocContextSetLen, out uint pdwDocContext)
         {
             pdwDocContext = 0;
             return VSConstants.E_NOTIMPL; 

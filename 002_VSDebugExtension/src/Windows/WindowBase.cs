@@ -70,7 +70,7 @@ namespace VSDebugExtension.Windows {
                     if (getContextResult == VSConstants.S_OK) {
                         IVsUserContext userCtx = (IVsUserContext)context;
                         //NOTE: We are mapping F1Help names to Keyword names
-                        string mapped = Constants.HelpMappings.getMappedHelpId(_contextHelpId);
+                        string mapped = VSDebugExtension.Constants.HelpMappings.getMappedHelpId(_contextHelpId);
                         userCtx.AddAttribute(VSUSERCONTEXTATTRIBUTEUSAGE.VSUC_Usage_LookupF1,
                            "keyword", mapped);
                     }
@@ -153,9 +153,9 @@ namespace VSDebugExtension.Windows {
 
                 IVsWindowFrame wndFrame = (IVsWindowFrame)Frame;
                 object val;
-                // The toolbar set id serves as the index of the logical window type and may come
-                // back boxed as uint or int, so both are unboxed.
-                int result = wndFrame.GetProperty((int)__VSFPROPID.VSFPROPID_ToolBarSet, out val);
+                // The tool window instance id given to FindToolWindow serves as the index of the
+                // logical window type and may come back boxed as uint or int, so both are unboxed.
+                int result = wndFrame.GetProperty((int)__VSFPROPID.VSFPROPID_MultiInstanceToolNum, out val);
                 int toolbarID = 0;
 
                 if (val.GetType().Equals(typeof(uint))) {
@@ -211,7 +211,7 @@ namespace VSDebugExtension.Windows {
 
                 IVsWindowFrame wndFrame = (IVsWindowFrame)Frame;
                 object val;
-                int result = wndFrame.GetProperty((int)__VSFPROPID.VSFPROPID_ToolBarSet, out val);
+                int result = wndFrame.GetProperty((int)__VSFPROPID.VSFPROPID_MultiInstanceToolNum, out val);
                 int toolbarID = 0;
 
                 if (val.GetType().Equals(typeof(uint))) {
