@@ -43,11 +43,12 @@ class Host : IDisposable
     {
     }
 
-    public uint QueryStatus(Guid group, uint id)
+    public int QueryStatus(Guid group, uint id, out uint flags)
     {
         OLECMD[] command = { new OLECMD { cmdID = id } };
-        ((IOleCommandTarget)Package).QueryStatus(ref group, 1, command, IntPtr.Zero);
-        return command[0].cmdf;
+        int hr = ((IOleCommandTarget)Package).QueryStatus(ref group, 1, command, IntPtr.Zero);
+        flags = command[0].cmdf;
+        return hr;
     }
 
     public void Exec(uint id)
