@@ -508,7 +508,8 @@ namespace VSAccess
                 }
 
                 // Returns true even when parsing threw partway through. In that case buff holds
-                // only the bytes before the failure, and actualRead is never set.
+                // only the bytes before the failure, and actualRead counts them.
+                actualRead = (uint)readCount;
                 return true;
             }
 
@@ -1577,13 +1578,12 @@ namespace VSAccess
                 {
                     startIdx = bp.Tag.IndexOf(":" + evStructAddr);
                     // Backs up to the comma in front of ":evStructAddr" so that startIdx sits on
-                    // the separator before the thread id. The tag always starts with a prefix that
-                    // contains a comma, so a tuple is always preceded by one.
-                    startIdx = bp.Tag.LastIndexOf(",", startIdx); // if it's the last element this hits :-1 => 0
-                    // Starts searching at startIdx, which is itself a comma, so the result equals
-                    // startIdx and the removal covers only that single comma. To drop a whole
-                    // tuple, this must search from the character after startIdx.
-                    endIdx = bp.Tag.IndexOf(",", startIdx); // if we catch the first char then this is 0
+                    // the thread id after it. The tag always starts with a prefix that contains a
+                    // comma, so a tuple is always preceded by one.
+                    startIdx = bp.Tag.LastIndexOf(",", startIdx) + 1;
+                    // Searches from the thread id, so endIdx is the comma after this tuple, or -1
+                    // when it is the last one.
+                    endIdx = bp.Tag.IndexOf(",", startIdx);
                 }
                 else
                 {

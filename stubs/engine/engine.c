@@ -132,14 +132,14 @@ static void printBytes(char *out, const uint8_t *bytes, uint32_t count)
     out[2 * count] = 0;
 }
 
-/* UTF-16 out string from managed code -> plain text, then freed */
+/* UTF-16 out string from managed code -> plain text. It is not freed: under Mono it can be the
+ * managed string's own characters. */
 static void narrow(uint16_t *wide, char *out, size_t room)
 {
     size_t n = 0;
     for (uint16_t *c = wide; c && *c && n + 1 < room; c++)
         out[n++] = *c < 128 ? (char)*c : '?';
     out[n] = 0;
-    free(wide);
 }
 
 static char *copy(const char *text) { return strdup(text ? text : ""); }
