@@ -108,6 +108,20 @@ public class PackageTests
     }
 
     [Fact]
+    public void HidingAToolWindowReportsItDestroyedAndShowingItCreatedAgain()
+    {
+        using (Host host = new Host(
+            "init\tcreateWindow\t" + Host.Logic + "OpenMPBarrierWnd",
+            "init\tshowWindow\t$W\t0\t0",
+            "init\tshowWindow\t$W\t1\t0"))
+        {
+            string window = ((VSDebugExtension.Windows.WindowBase)host.Frame("OpenMPBarrierWnd").Pane).WindowID;
+            Assert.Equal(new[] { "onWindowCreated " + Host.Logic + "OpenMPBarrierWnd " + window, "onWindowDestroyed " + window, "onWindowCreated " + Host.Logic + "OpenMPBarrierWnd " + window },
+                Engine.Lines().Where(l => l.Contains(window) && !l.Contains(" -> ")).Select(l => l.Substring(5)));
+        }
+    }
+
+    [Fact]
     public void ContextMenuPopupAndClickReachTheEngine()
     {
         using (Host host = new Host(
