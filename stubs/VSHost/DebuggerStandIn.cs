@@ -43,7 +43,7 @@ namespace VSHostStandIn
                 Input(File.ReadAllLines(input));
         }
 
-        public bool HexDisplayMode { get; set; }
+        public bool HexDisplayMode { get; private set; }
 
         /// <summary>
         /// Adds the debuggee's description (see the top of this file); new modules are sent to the

@@ -4,7 +4,6 @@
 // shown as real WinForms windows), and the solution with its user options file. What the host
 // shows (output, help topics, commands, sources) goes to its Output pane.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -14,7 +13,6 @@ using EnvDTE80;
 using Microsoft.VisualStudio.OLE.Interop;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
-using Microsoft.VisualStudio.VSHelp80;
 using IServiceProvider = Microsoft.VisualStudio.OLE.Interop.IServiceProvider;
 
 namespace VSHostStandIn
