@@ -87,7 +87,7 @@ namespace Microsoft.VisualStudio.Shell
         /// </summary>
         public int Exec(ref Guid pguidCmdGroup, uint nCmdID, uint nCmdexecopt, IntPtr pvaIn, IntPtr pvaOut)
         {
-            MenuCommand command = _commandService == null ? null : _commandService.FindCommand(new CommandID(pguidCmdGroup, (int)nCmdID));
+            MenuCommand command = FindCommand(pguidCmdGroup, nCmdID);
             if (command == null)
                 return (int)Microsoft.VisualStudio.OLE.Interop.Constants.OLECMDERR_E_NOTSUPPORTED;
             command.Invoke();
@@ -98,12 +98,17 @@ namespace Microsoft.VisualStudio.Shell
         {
             for (uint i = 0; i < cCmds; i++)
             {
-                MenuCommand command = _commandService == null ? null : _commandService.FindCommand(new CommandID(pguidCmdGroup, (int)prgCmds[i].cmdID));
+                MenuCommand command = FindCommand(pguidCmdGroup, prgCmds[i].cmdID);
                 if (command == null)
                     return (int)Microsoft.VisualStudio.OLE.Interop.Constants.OLECMDERR_E_NOTSUPPORTED;
                 prgCmds[i].cmdf = (uint)command.OleStatus;
             }
             return VSConstants.S_OK;
+        }
+
+        private MenuCommand FindCommand(Guid group, uint id)
+        {
+            return _commandService == null ? null : _commandService.FindCommand(new CommandID(group, (int)id));
         }
 
         public int Close()

@@ -105,9 +105,11 @@ namespace VSHostStandIn
         {
             get
             {
+                if (_hit == null)
+                    return null;
                 foreach (Breakpoint2 parent in _breakpoints.List)
                     foreach (Breakpoint2 child in parent.Children)
-                        if (_hit != null && Evaluate(child.Name) == Evaluate(_hit))
+                        if (Evaluate(child.Name) == Evaluate(_hit))
                             return child;
                 return null;
             }
@@ -156,11 +158,9 @@ namespace VSHostStandIn
 
         private Expression Result(string value, string[] members)
         {
-            List<Expression> dataMembers = new List<Expression>();
-            foreach (string member in members ?? new string[0])
-                dataMembers.Add(Result(member, null));
             Items<Expression> items = new Items<Expression>();
-            items.List.AddRange(dataMembers);
+            foreach (string member in members ?? new string[0])
+                items.List.Add(Result(member, null));
             return HostObject.Of<Expression>(new
             {
                 IsValidValue = value != null,
@@ -196,8 +196,9 @@ namespace VSHostStandIn
         {
             Bp parent = new Bp(this, address, null);
             Breakpoint2 proxy = HostObject.Of<Breakpoint2>(parent, typeof(Breakpoint));
-            parent.Children = HostObject.Of<Breakpoints>(new Items<Breakpoint2>());
-            ((Items<Breakpoint2>)HostObject.Target(parent.Children)).List.Add(HostObject.Of<Breakpoint2>(new Bp(this, address, proxy), typeof(Breakpoint)));
+            Items<Breakpoint2> children = new Items<Breakpoint2>();
+            children.List.Add(HostObject.Of<Breakpoint2>(new Bp(this, address, proxy), typeof(Breakpoint)));
+            parent.Children = HostObject.Of<Breakpoints>(children);
             _breakpoints.List.Add(proxy);
             Items<Breakpoint2> added = new Items<Breakpoint2>();
             added.List.Add(proxy);

@@ -17,8 +17,6 @@ namespace VSDebugExtension.Dialogs
         public static readonly string OK = I18N.getString(1, 1, "OK");
         public static readonly string CANCEL = I18N.getString(1, 2, "Cancel");
 
-        protected string _key;
-        protected string _id;
         /// <summary>
         /// The dialog's form, or null for a dialog that shows a standard box instead.
         /// </summary>
@@ -28,8 +26,6 @@ namespace VSDebugExtension.Dialogs
 
         public DialogBase(string key, string id)
         {
-            _key = key;
-            _id = id;
             _windowForm = createWindowForm();
             registerControl(new LabelControl(Constants.Control.SHELL, id, _shell));
             if (_windowForm != null)
