@@ -1,11 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.OLE.Interop;
 using VSDebugExtension;
+using VSDebugExtension.Dialogs;
 using VSHostStandIn;
 using Xunit;
 
@@ -204,18 +206,84 @@ public class PackageTests
     }
 
     [Fact]
-    public void DialogHelpButtonShowsTheTopicTheEngineGave()
+    public void F1OnAFilterDialogShowsTheTopicTheEngineGave()
     {
+        // The only test of dialog help: the help provider keeps the host it first met.
         string id = "dlg-" + Guid.NewGuid().ToString("N");
         Host.WhenShown(form =>
         {
-            typeof(Form).GetMethod("OnHelpButtonClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new System.ComponentModel.CancelEventArgs() });
+            // A real key press under the X display: Mono's SendKeys needs a window manager.
+            Process.Start("xdotool", "windowfocus --sync " + form.Handle + " key F1").WaitForExit();
+            for (Stopwatch wait = Stopwatch.StartNew(); wait.ElapsedMilliseconds < 500; )
+                Application.DoEvents();
             form.DialogResult = DialogResult.Cancel;
         });
         using (Host host = new Host(
-            "init\tcreateDialog\t" + Dialogs + "customdialogs.coderangefilterdialog\t" + id + "\t\t<DIALOG><CONTROL ID=\"HelpButton\" HELPTEXT=\"com.intel.debugger.help.CORE_DLG_FILTER_CODERANGE\"/></DIALOG>",
+            "init\tcreateDialog\t" + Dialogs + "customdialogs.datarangefilterdialog\t" + id + "\t\t<DIALOG><CONTROL ID=\"HelpButton\" HELPTEXT=\"com.intel.debugger.help.CORE_DLG_FILTER_DATARANGE\"/></DIALOG>",
             "init\tshowDialog\t" + id + "\t1"))
-            Assert.Contains("Help: CORE_DLG_FILTER_CODERANGE", host.Output.ToString());
+            Assert.Contains("Help: CORE_DLG_FILTER_DATARANGE", host.Output.ToString());
+    }
+
+    [Fact]
+    public void ComboBoxPickIsReportedAfterTheEngineSetTheSelection()
+    {
+        string id = "dlg-" + Guid.NewGuid().ToString("N");
+        using (new Host(
+            "init\tcreateDialog\t" + Dialogs + "customdialogs.datarangefilterdialog\t" + id + "\t\t<DIALOG><CONTROL ID=\"LanguageDropDown\" COUNT=\"3\">"
+                + "<ITEM TEXT=\"C\"/><ITEM TEXT=\"C++\"/><ITEM TEXT=\"Fortran\"/></CONTROL></DIALOG>",
+            "init\tshowDialog\t" + id + "\t0",
+            "SELECTED=\"1\"\tsetDialogState\t" + id + "\t<DIALOG><CONTROL ID=\"LanguageDropDown\" SELECTED=\"2\"/></DIALOG>"))
+        {
+            DataRangeFilterDialogForm form = Application.OpenForms.OfType<DataRangeFilterDialogForm>().Last();
+            form.languageDropDown.SelectedIndex = 1;
+            Assert.Equal(2, form.languageDropDown.SelectedIndex);
+            form.languageDropDown.SelectedIndex = 1;
+            form.Close();
+            Assert.Equal(2, Engine.Lines().Count(l => l.EndsWith("<CONTROL ID=\"LanguageDropDown\" ACTION=\"SELECTED\" SELECTED=\"1\" /></DIALOG>")));
+        }
+    }
+
+    [Fact]
+    public void OpenFileDialogListsTheFilesOfThePreselectedFilter()
+    {
+        string id = "dlg-" + Guid.NewGuid().ToString("N");
+        string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), id)).FullName;
+        foreach (string file in new[] { "alpha.c", "beta.c", "gamma.h" })
+            File.WriteAllText(Path.Combine(folder, file), "");
+        string[] listed = null;
+        Host.WhenShown(form =>
+        {
+            listed = Descendants(form).OfType<ListView>().SelectMany(l => l.Items.Cast<ListViewItem>()).Select(i => i.Text).ToArray();
+            form.DialogResult = DialogResult.Cancel;
+        });
+        using (new Host(
+            "init\tcreateDialog\t" + Dialogs + "standarddialogs.openfiledialog\t" + id + "\t\t<DIALOG><CONTROL ID=\"FilterNamesText\" TEXT=\"C sources (*.c);Headers (*.h)\"/>"
+                + "<CONTROL ID=\"FilterExtensionText\" TEXT=\"*.h\"/><CONTROL ID=\"FilterPathText\" TEXT=\"" + folder + "\"/></DIALOG>",
+            "init\tshowDialog\t" + id + "\t1"))
+            Assert.Equal(new[] { "gamma.h" }, listed);
+    }
+
+    static IEnumerable<Control> Descendants(Control control)
+    {
+        return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+    }
+
+    [Fact]
+    public void ExpandingAndCollapsingATreeNodeReachesTheEngine()
+    {
+        string node = "<TreeNode ID=\"{0}\" Pos=\"{1}\" UpdateMode=\"rebuild\" Expanded=\"{2}\"><Column Text=\"{0}\"/><TreeNode ID=\"c\" Pos=\"0\" UpdateMode=\"rebuild\"><Column Text=\"c\"/></TreeNode></TreeNode>";
+        using (Host host = new Host(
+            "init\tcreateWindow\t" + Host.Logic + "OpenMPSpawnWnd",
+            "init\tsetWindowState\t$W\t<WindowData WndID=\"$W\"><Tree><TreeNode>" + string.Format(node, "t1", 0, "true") + string.Format(node, "t2", 1, "false") + "</TreeNode></Tree></WindowData>\t0"))
+        {
+            string window = ((VSDebugExtension.Windows.WindowBase)host.Frame("OpenMPSpawnWnd").Pane).WindowID;
+            TreeView tree = ((Control)host.Frame("OpenMPSpawnWnd").Pane.Window).Controls.OfType<TreeView>().Single();
+            // What a click on the plus/minus box does.
+            tree.Nodes[1].Toggle();
+            tree.Nodes[0].Toggle();
+            Assert.Equal(new[] { "PlusChanged <Expanded ID=\"/t2\" />", "PlusChanged <Collapsed ID=\"/t1\" />" },
+                Engine.Lines().Where(l => l.StartsWith("osg: onUserAction " + window + " PlusChanged")).Select(l => l.Substring(("osg: onUserAction " + window + " ").Length)));
+        }
     }
 
     [Fact]

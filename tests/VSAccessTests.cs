@@ -106,6 +106,15 @@ public class VSAccessTests
     }
 
     [Fact]
+    public void SecondTemporaryBreakpointAtAnAddressIsDeletedByItsEventStruct()
+    {
+        using (new Host(
+            new[] { "process\t4242", "thread\t7", "hit\t0x401300" },
+            Queries("setTempBreak 0x401300 5001", "setTempBreak 0x401300 6001", "deleteTempBreak 0", "deleteTempBreakByEvStruct 6001 1", "isIntelBreakpoint")))
+            AssertAnswers("deleteTempBreakByEvStruct -> 1", "isIntelBreakpoint -> 0");
+    }
+
+    [Fact]
     public void DebuggerNumberFormatsAreParsed()
     {
         using (new Host(

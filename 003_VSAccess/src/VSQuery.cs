@@ -1440,6 +1440,9 @@ namespace VSAccess
                 foreach (var kvp in _breakpointMap)
                 {
                     Breakpoint2 currentBp = kvp.Value;
+                    // An id can map to a child location; the tuples live on the Intel parent.
+                    if (currentBp.Parent != null && isIntelBreakpoint(currentBp.Parent as Breakpoint2))
+                        currentBp = currentBp.Parent as Breakpoint2;
                     string tagStr = currentBp.Tag;
                     string[] tagParts = tagStr.Split(',');
 

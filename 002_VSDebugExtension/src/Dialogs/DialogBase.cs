@@ -34,6 +34,7 @@ namespace VSDebugExtension.Dialogs
                 _shell.Text = _windowForm.Text;
                 _shell.TextChanged += delegate { _windowForm.Text = _shell.Text; };
                 _windowForm.HelpButtonClicked += new CancelEventHandler(helpButtonClickedHandler);
+                _windowForm.KeyDown += new KeyEventHandler(keyDownHandler);
             }
         }
 
@@ -76,6 +77,15 @@ namespace VSDebugExtension.Dialogs
         public virtual void close()
         {
             _windowForm.Close();
+        }
+
+        /// <summary>
+        /// F1 on a form that previews its keys shows the same help topic as the help button.
+        /// </summary>
+        private void keyDownHandler(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F1)
+                helpButtonClickedHandler(sender, new CancelEventArgs());
         }
 
         /// <summary>

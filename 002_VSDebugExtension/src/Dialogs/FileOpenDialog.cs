@@ -32,7 +32,7 @@ namespace VSDebugExtension.Dialogs
 
         /// <summary>
         /// Filter names are ";"-separated entries like "Text files (*.txt)"; each becomes "Text
-        /// files (*.txt)|(*.txt)" and entries are joined with "|". Entries without a "(...)" pair
+        /// files (*.txt)|*.txt" and entries are joined with "|". Entries without a "(...)" pair
         /// are dropped.
         /// </summary>
         public override void show(bool modal)
@@ -56,9 +56,8 @@ namespace VSDebugExtension.Dialogs
                     if (filter.Length != 0) filter += "|";
                     
                     filter += item + "|";
-                    // The pattern keeps its parentheses, e.g. "(*.txt)", as it comes straight from
-                    // the item text.
-                    filter += item.Substring(pos1, pos2 - pos1 + 1);
+                    // The pattern is the text inside the parentheses, e.g. "*.txt".
+                    filter += item.Substring(pos1 + 1, pos2 - pos1 - 1);
 
                     if (_filterExtensionText.Text.Length != 0)
                     {

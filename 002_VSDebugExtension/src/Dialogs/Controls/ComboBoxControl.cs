@@ -89,6 +89,7 @@ namespace VSDebugExtension.Dialogs.Controls
                 if ((selection >= 0) && (selection < _comboBox.Items.Count))
                 {
                     _comboBox.SelectedIndex = selection;
+                    _lastSelection = selection;
                     handled = true;
                 }
             }

@@ -131,13 +131,9 @@ namespace VSDebugExtension.Windows.Controls
 
             try
             {
-                // Only user-driven Expand and Collapse actions are reported; other actions leave
-                // state empty and send nothing.
-                string state = "";
-                if (e.Action == TreeViewAction.Expand)
-                    state = "Expanded";
-                else if (e.Action == TreeViewAction.Collapse)
-                    state = "Collapsed";
+                // The state is taken from the node, since e.Action may be Unknown for a user's
+                // click; the control's own expands are kept out by _ownUpdate above.
+                string state = e.Node.IsExpanded ? "Expanded" : "Collapsed";
 
                 if (state != "")
                 {
