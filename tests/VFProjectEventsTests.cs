@@ -78,4 +78,12 @@ public class VFProjectEventsTests
         _engine.Raise(275, "c.f90", "src");
         Assert.Equal(new[] { "new c.f90" }, _received);
     }
+
+    [Fact]
+    public void CallingConventionCRefIsWrittenAndReadBackAsOne()
+    {
+        Assert.Equal(1, (int)callingConventionOption.callConventionCRef);
+        Assert.Equal("callConventionCRef", ((callingConventionOption)1).ToString());
+        Assert.Equal("callConventionCRef", ((__MIDL___MIDL_itf_VFProjectEngine_0000_0000_0004)1).ToString());
+    }
 }

@@ -26,12 +26,7 @@ namespace Microsoft.VisualStudio.VFProject {
     
     public enum __MIDL___MIDL_itf_VFProjectEngine_0000_0000_0004 {
         callConventionCDecl = 0,
-        /// <summary>
-        /// callConventionCDecl and callConventionCRef share the value 0. A value read back from the
-        /// engine cannot tell them apart, and formatting 0 yields only one of the two names. No
-        /// member has the value 1.
-        /// </summary>
-        callConventionCRef = 0,
+        callConventionCRef = 1,
         callConventionStdCall = 2,
         callConventionStdRef = 3,
         callConventionCVF = 4,

@@ -652,11 +652,10 @@ namespace Microsoft.VisualStudio.VFProject {
     {
         callConventionCDecl,
         /// <summary>
-        /// callConventionCRef aliases callConventionCDecl at 0. No member has the value 1, and
         /// callConventionDefault is 5 rather than 0, so default(callingConventionOption) is CDecl
         /// and not Default.
         /// </summary>
-        callConventionCRef = 0,
+        callConventionCRef = 1,
         callConventionStdCall = 2,
         callConventionStdRef = 3,
         callConventionCVF = 4,
