@@ -61,11 +61,13 @@ public class PackageRulesTests
     }
 
     [Fact]
-    public void AppearanceDBGEXTEMShowsEveryCommand()
+    public void AppearanceDBGEXTEMShowsEveryCommandAndAnUnknownModeIsRejected()
     {
         ActionMgr actions = new ActionMgr();
         actions.hideAll();
-        new AppearanceMgr().applyAppearance("com.ms.vstudio", "DBGEXTEM");
+        AppearanceMgr appearance = new AppearanceMgr();
+        Assert.False(appearance.applyAppearance("com.ms.vstudio", "OTHER"));
+        Assert.True(appearance.applyAppearance("com.ms.vstudio", "DBGEXTEM"));
         Assert.All(ActionList._actionList, action => Assert.True(action.getVisible()));
     }
 
@@ -159,6 +161,11 @@ public class PackageRulesTests
             + "<TreeNode ID='q' UpdateMode='update' Selected='true'/></TreeNode></Tree></WindowData>")));
         Assert.False(tree.Nodes[0].IsExpanded);
         Assert.Same(tree.Nodes[1], tree.SelectedNode);
+        // A child added under one node, and new text for another, leave the rest of the tree.
+        Assert.True(control.setState(Xml("<WindowData><Tree><TreeNode><TreeNode ID='p'><TreeNode ID='d' Pos='1' UpdateMode='rebuild'><Column Text='new'/></TreeNode></TreeNode>"
+            + "<TreeNode ID='q' UpdateMode='update'><Column Text='renamed'/></TreeNode></TreeNode></Tree></WindowData>")));
+        Assert.Equal(new[] { " parent", " renamed" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+        Assert.Equal(new[] { " child", " new" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
         Assert.True(control.setState(Xml("<WindowData><Tree><TreeNode><TreeNode ID='p' UpdateMode='remove'/></TreeNode></Tree></WindowData>")));
         Assert.Equal(new[] { "q" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Name));
         Assert.Empty(Engine.Lines());

@@ -152,7 +152,25 @@ public class PackageTests
         using (Host host = new Host(
             "init\tcreateWindow\t" + Host.Logic + "SourceWnd\t<Editor Input=\"/src/main.c\"/>",
             "init\tsetWindowState\t$W\t<WindowData ScrollToLine=\"12\"/>\t0"))
-            Assert.Contains("Source: /src/main.c line 11", host.Output.ToString());
+            Assert.Contains("Source: \\src\\main.c line 11", host.Output.ToString());
+    }
+
+    [Fact]
+    public void UnknownWindowsAndWindowsThatCannotBeCreatedAreErrorCodesForTheEngine()
+    {
+        using (new Host(
+            "init\tcreateWindow\t" + Host.Logic + "SourceWnd\t<Editor",
+            "init\tshowWindow\tnosuchwindow\t1\t1",
+            "init\tcreateWindow\t" + Host.Logic + "OpenMPTeamWnd"))
+        {
+            Assert.Contains("osg: createWindow " + Host.Logic + "SourceWnd -> -1 ", Engine.Lines());
+            Assert.Contains("osg: showWindow nosuchwindow -> -3", Engine.Lines());
+            Assert.Contains(Engine.Lines(), l => l.StartsWith("osg: createWindow " + Host.Logic + "OpenMPTeamWnd -> 0 "));
+
+            // A package that no host has sited gets no tool window pane.
+            string id;
+            Assert.Equal(WindowMgr.OPRESULT.OPRES_FAIL, new WindowMgr(new VSDebugExtensionPackage()).createWindow(Host.Logic + "SIMDWnd", null, out id));
+        }
     }
 
     [Fact]
@@ -225,11 +243,11 @@ public class PackageTests
     }
 
     [Fact]
-    public void ComboBoxPickIsReportedAfterTheEngineSetTheSelection()
+    public void ComboBoxPickIsReportedAfterTheEngineSetTheSelectionAndTextOnceTheEngineMadeItEditable()
     {
         string id = "dlg-" + Guid.NewGuid().ToString("N");
         using (new Host(
-            "init\tcreateDialog\t" + Dialogs + "customdialogs.datarangefilterdialog\t" + id + "\t\t<DIALOG><CONTROL ID=\"LanguageDropDown\" COUNT=\"3\">"
+            "init\tcreateDialog\t" + Dialogs + "customdialogs.datarangefilterdialog\t" + id + "\t\t<DIALOG><CONTROL ID=\"LanguageDropDown\" COUNT=\"3\" EDITABLE=\"true\">"
                 + "<ITEM TEXT=\"C\"/><ITEM TEXT=\"C++\"/><ITEM TEXT=\"Fortran\"/></CONTROL></DIALOG>",
             "init\tshowDialog\t" + id + "\t0",
             "SELECTED=\"1\"\tsetDialogState\t" + id + "\t<DIALOG><CONTROL ID=\"LanguageDropDown\" SELECTED=\"2\"/></DIALOG>"))
@@ -238,8 +256,10 @@ public class PackageTests
             form.languageDropDown.SelectedIndex = 1;
             Assert.Equal(2, form.languageDropDown.SelectedIndex);
             form.languageDropDown.SelectedIndex = 1;
+            form.languageDropDown.Text = "Ada";
             form.Close();
             Assert.Equal(2, Engine.Lines().Count(l => l.EndsWith("<CONTROL ID=\"LanguageDropDown\" ACTION=\"SELECTED\" SELECTED=\"1\" /></DIALOG>")));
+            Assert.Contains(Engine.Lines(), l => l.EndsWith("<CONTROL ID=\"LanguageDropDown\" ACTION=\"CHANGED\" TEXT=\"Ada\" /></DIALOG>"));
         }
     }
 

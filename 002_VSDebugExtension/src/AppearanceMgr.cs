@@ -28,8 +28,7 @@ namespace VSDebugExtension
 
         /// <summary>
         /// Only type "com.ms.vstudio" with mode DBGEXTEM or DBGEXTEMHE sets an appearance; for any
-        /// other pair _appearance stays as before, and if it was never set the call below fails on
-        /// null.
+        /// other pair _appearance stays as before, and if it was never set the pair is rejected.
         /// </summary>
         public bool applyAppearance(string type, string mode)
         {
@@ -45,6 +44,9 @@ namespace VSDebugExtension
                     }
                     break;
             }
+
+            if (_appearance == null)
+                return false;
 
             _appearance.setupActions();
 

@@ -196,77 +196,86 @@ namespace VSDebugExtension
       // The index of the logical type is also used as the tool window instance id. Each logical
       // type therefore gets its own pane, and asking again for the same type reuses that pane.
       int index = VSDebugExtension.Windows.WindowRegistrar.getIndexByLogicalType( szLogicWndTypeId );
-      IWindow window;
-      switch( physicalWndType )
+      try
       {
-      case "com.intel.debugger.ui.physwnd.Console":
-        window = new ConsoleWindow();
-        ( window as WindowBasePseudo ).initialize( index );
-        break;
-      case "com.intel.debugger.ui.physwnd.MainFrm":
-        window = new MainFrameWindow();
-        ( window as WindowBasePseudo ).initialize( index );
-        break;
-      case "com.intel.debugger.ui.physwnd.Table":
+        IWindow window;
+        switch( physicalWndType )
         {
-          // With create set to true, FindToolWindow creates the pane if it does not exist yet. The
-          // frame still has to be shown explicitly.
-          ToolWindowPane tableViewWindowPane = _package.FindToolWindow( typeof( TableViewWindow ), index, true );
-
-          if( tableViewWindowPane == null || null == tableViewWindowPane.Frame )
-          {
-            // This exception is not caught inside the method, so it reaches the native caller
-            // through the delegate.
-            throw new COMException( Resources.CanNotCreateWindow );
-          }
-
-          IVsWindowFrame windowFrame = tableViewWindowPane.Frame as IVsWindowFrame;
-          ErrorHandler.ThrowOnFailure( windowFrame.Show() );
-
-          window = tableViewWindowPane as IWindow;
-        }
-
-        break;
-      case "com.intel.debugger.ui.physwnd.Tree":
-        {
-          ToolWindowPane treeViewWindowPane = _package.FindToolWindow( typeof( TreeViewWindow ), index, true );
-
-          if( treeViewWindowPane == null || null == treeViewWindowPane.Frame )
-          {
-            throw new COMException( Resources.CanNotCreateWindow );
-          }
-
-          IVsWindowFrame windowFrame = treeViewWindowPane.Frame as IVsWindowFrame;
-          ErrorHandler.ThrowOnFailure( windowFrame.Show() );
-
-          window = treeViewWindowPane as IWindow;
-        }
-
-        break;
-      case "com.intel.debugger.ui.physwnd.Source":
-        {
-          // parse szXmlInitData to get the initial source file name
-          XmlDocument doc = new XmlDocument();
-          // The init XML must have an "Input" attribute on its root element. If the XML is
-          // malformed or the attribute is missing, this throws, because nothing here catches it.
-          doc.LoadXml( szXmlInitData );
-          XmlAttribute attrInitialSourceFile = doc.DocumentElement.Attributes[ "Input" ];
-
-          string filename = DOMHelper.getStrAttr( attrInitialSourceFile.Value );
-          window = new SourceWindow( filename );
+        case "com.intel.debugger.ui.physwnd.Console":
+          window = new ConsoleWindow();
           ( window as WindowBasePseudo ).initialize( index );
+          break;
+        case "com.intel.debugger.ui.physwnd.MainFrm":
+          window = new MainFrameWindow();
+          ( window as WindowBasePseudo ).initialize( index );
+          break;
+        case "com.intel.debugger.ui.physwnd.Table":
+          {
+            // With create set to true, FindToolWindow creates the pane if it does not exist yet. The
+            // frame still has to be shown explicitly.
+            ToolWindowPane tableViewWindowPane = _package.FindToolWindow( typeof( TableViewWindow ), index, true );
+
+            if( tableViewWindowPane == null || null == tableViewWindowPane.Frame )
+            {
+              // The catch below reports this exception and returns OPRES_FAIL to the native
+              // caller.
+              throw new COMException( Resources.CanNotCreateWindow );
+            }
+
+            IVsWindowFrame windowFrame = tableViewWindowPane.Frame as IVsWindowFrame;
+            ErrorHandler.ThrowOnFailure( windowFrame.Show() );
+
+            window = tableViewWindowPane as IWindow;
+          }
+
+          break;
+        case "com.intel.debugger.ui.physwnd.Tree":
+          {
+            ToolWindowPane treeViewWindowPane = _package.FindToolWindow( typeof( TreeViewWindow ), index, true );
+
+            if( treeViewWindowPane == null || null == treeViewWindowPane.Frame )
+            {
+              throw new COMException( Resources.CanNotCreateWindow );
+            }
+
+            IVsWindowFrame windowFrame = treeViewWindowPane.Frame as IVsWindowFrame;
+            ErrorHandler.ThrowOnFailure( windowFrame.Show() );
+
+            window = treeViewWindowPane as IWindow;
+          }
+
+          break;
+        case "com.intel.debugger.ui.physwnd.Source":
+          {
+            // parse szXmlInitData to get the initial source file name
+            XmlDocument doc = new XmlDocument();
+            // The init XML must have an "Input" attribute on its root element. If the XML is null
+            // or malformed, or the attribute is missing, this throws and the catch below returns
+            // OPRES_FAIL.
+            doc.LoadXml( szXmlInitData );
+            XmlAttribute attrInitialSourceFile = doc.DocumentElement.Attributes[ "Input" ];
+
+            string filename = DOMHelper.getStrAttr( attrInitialSourceFile.Value );
+            window = new SourceWindow( filename );
+            ( window as WindowBasePseudo ).initialize( index );
+          }
+
+          break;
+        default:
+          //error. physical window type don't supported
+          Main.reportInternalWarning(
+            "Unknown physical window type \"" + physicalWndType + "\" for \"" + szLogicWndTypeId + "\"" );
+          return OPRESULT.OPRES_INVALID_WINDOW_TYPE;
         }
 
-        break;
-      default:
-        //error. physical window type don't supported
-        Main.reportInternalWarning(
-          "Unknown physical window type \"" + physicalWndType + "\" for \"" + szLogicWndTypeId + "\"" );
-        return OPRESULT.OPRES_INVALID_WINDOW_TYPE;
+        // get id of created window and return it to caller
+        psWindowId = window.WindowID;
       }
-
-      // get id of created window and return it to caller
-      psWindowId = window.WindowID;
+      catch( Exception e )
+      {
+        Main.reportInternalException( e, "Exception in createWindow for " + szLogicWndTypeId );
+        return OPRESULT.OPRES_FAIL;
+      }
       return rc;
     }
     //
@@ -344,6 +353,10 @@ namespace VSDebugExtension
         doc.LoadXml( szXmlState );
         // get window
         IWindow window = WindowRegistrar.getWindow( szWindowId );
+        if( null == window )
+        {
+          return OPRESULT.OPRES_INVALID_WINDOW_ID;
+        }
         //
         return ( window.setState( doc.DocumentElement ) == true ) ? OPRESULT.OPRES_OK : OPRESULT.OPRES_INVALID_WINDOW_STATE;
       }
@@ -373,6 +386,10 @@ namespace VSDebugExtension
         doc.LoadXml( szXmlState );
         // get window
         IWindow window = WindowRegistrar.getWindow( szWindowId );
+        if( null == window )
+        {
+          return OPRESULT.OPRES_INVALID_WINDOW_ID;
+        }
         //
         return ( window.setContextMenu( doc.DocumentElement ) == true ) ? OPRESULT.OPRES_OK : OPRESULT.OPRES_INVALID_WINDOW_STATE;
       }

@@ -91,7 +91,7 @@ namespace VSDebugExtension.Dialogs
             this.tableLayoutPanel.Controls.Add(this.descLabel, 0, 0);
             this.tableLayoutPanel.Controls.Add(this.dataItemComboBox, 1, 2);
             this.tableLayoutPanel.Controls.Add(this.useSizeOfCheckBox, 2, 3);
-            this.tableLayoutPanel.Controls.Add(this.seperatorLine, 3, 4);
+            this.tableLayoutPanel.Controls.Add(this.seperatorLine, 0, 5);
             this.tableLayoutPanel.Controls.Add(this.languageDropDown, 1, 4);
             this.tableLayoutPanel.Controls.Add(this.languageLabel, 0, 4);
             this.tableLayoutPanel.Controls.Add(this.oKbutton, 3, 6);

@@ -178,6 +178,7 @@ namespace VSDebugExtension.Windows
                 // type.
                 PDFProc.StartInfo.UseShellExecute = true;
                 PDFProc.Start();
+                PDFProc.Dispose();
             }
             catch (Exception exp)
             {

@@ -73,9 +73,7 @@ namespace VSDebugExtension.Windows
         private string normalize(string filename)
         {
             string fn = filename;
-            // string.Replace returns a new string and its result is discarded here, so fn is
-            // returned as given.
-            fn.Replace('/', '\\');
+            fn = fn.Replace('/', '\\');
             
             return fn;
         }
@@ -94,6 +92,7 @@ namespace VSDebugExtension.Windows
             serviceProvider.QueryService(ref guid, ref iidSite, out instancePtr);
 
             IVsDebugger2 debugger2 = (IVsDebugger2)Marshal.GetObjectForIUnknown(instancePtr);
+            Marshal.Release(instancePtr);
             
             try
             {
@@ -101,7 +100,7 @@ namespace VSDebugExtension.Windows
                 MyDebugDocumentContext documentContext = new MyDebugDocumentContext(_filename, line);
                 // The document context supplies only the file name and the line; ShowSource reads
                 // those through GetName and GetStatementRange.
-                debugger2.ShowSource(documentContext, 1, 1, 1, 0, out view);
+                ErrorHandler.ThrowOnFailure(debugger2.ShowSource(documentContext, 1, 1, 1, 0, out view));
             }
             catch (Exception ex)
             {

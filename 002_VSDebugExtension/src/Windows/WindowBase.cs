@@ -192,9 +192,9 @@ namespace VSDebugExtension.Windows {
                 }
 
             }
-            catch (Exception)
+            catch (Exception e)
             {
-
+                Main.reportInternalException(e, "Exception while creating the ToolWindow");
             }
 
         }
@@ -228,8 +228,9 @@ namespace VSDebugExtension.Windows {
                 // created again.
                 _toolWindowControl.resetState();
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                Main.reportInternalException(e, "Exception while destroying the ToolWindow");
             }
 
         }

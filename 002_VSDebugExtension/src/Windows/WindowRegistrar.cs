@@ -41,8 +41,10 @@ namespace VSDebugExtension.Windows
 		/// <returns>Window instance</returns>
 		public static IWindow getWindow(string id)
 		{
-			// Throws KeyNotFoundException for an id that was never added.
-			return _windowIDMap[id];
+			// Null for an id that was never added; the callers check for it.
+			IWindow window;
+			_windowIDMap.TryGetValue(id, out window);
+			return window;
 		}
 
 		/// <summary>

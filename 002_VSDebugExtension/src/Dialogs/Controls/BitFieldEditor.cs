@@ -530,9 +530,7 @@ namespace VSDebugExtension.Dialogs.Controls {
         /// <param name="newBitRange"></param>
         public void setBitRange(int newBitRange) {
             _bitRange = newBitRange;
-            // Passing -1 never satisfies the guard in setFocusGroup, so this call changes neither
-            // the focus nor the display; the new range is shown on the next invalidation from
-            // elsewhere.
+            // -1 clears the focus and redraws, so the new range is shown at once.
             setFocusGroup(-1, true);
         }
 
@@ -576,15 +574,14 @@ namespace VSDebugExtension.Dialogs.Controls {
         /// null argument sets default values for a new font
         /// </summary>
         public void setBitFontData(Font bitFontData) {
-            // A null argument replaces the font but skips redraw, so the control keeps the old
-            // look until something else invalidates it; the cell metric is not measured again in
-            // either case.
+            // The cell metric is measured again for the new font before the redraw.
             if (bitFontData == null) {
                 _bitFont = new Font("Courier New", 10.0f);
             } else {
                 _bitFont = bitFontData;
-                this.redraw();
             }
+            getBitfontDimensions();
+            this.redraw();
         }
 
         /// <summary>
@@ -706,22 +703,29 @@ namespace VSDebugExtension.Dialogs.Controls {
         /// if the grpID is pointing to a non existing group, no group will be deleted.
         /// </summary>
         public void deleteGroup(int grpID) {
-            // -1 means "the focused group"; the focus is cleared first through setFocusGroup(-1),
-            // which leaves _focusGrp as it is.
+            // -1 means "the focused group"; the focus is cleared first through setFocusGroup(-1).
             if (grpID == -1) {
                 grpID = this._focusGrp;
                 this.setFocusGroup(-1, true);       // we delete the focussed group
             }
 
-            // Removing any id other than the last leaves a gap in the "0".."n-1" keys, and the
-            // index loops elsewhere then throw; the mask is also cleared even for bits that
-            // another group shares.
+            // The groups above the removed id move down by one, so the keys stay "0".."n-1" for
+            // the index loops elsewhere; the mask is cleared even for bits that another group
+            // shares.
             if (grpID > -1 && grpID < this._groups.Count) {	// group id is valid
                 // free the memory of the bitfield-group
                 BitGroup delGroup = this._groups["" + grpID];
 
                 // remove from dictionary
                 _groups.Remove("" + grpID);
+                for (int i = grpID + 1; i <= _groups.Count; i++) {
+                    _groups["" + (i - 1)] = _groups["" + i];
+                    _groups.Remove("" + i);
+                }
+                if (_focusGrp == grpID)
+                    _focusGrp = -1;				// the focused group is gone
+                else if (_focusGrp > grpID)
+                    _focusGrp--;				// the focused group moved down with the others
                 for (int i = (int)delGroup.getSBit(); i <= delGroup.getEBit(); i++) {
                     _mask.Set(i, false);	// set the enabled bits, which are deactivated where deleted
                 }
@@ -748,13 +752,17 @@ namespace VSDebugExtension.Dialogs.Controls {
         /// also a new tooltip will be set
         /// </summary>
         public void setFocusGroup(int grpID, bool draw) {
-            // Only an existing, enabled group can take focus; any other id leaves the focus
-            // unchanged and raises no GroupSetFocus event.
+            // Only an existing, enabled group can take focus, and -1 clears it; any other id leaves
+            // the focus unchanged and raises no GroupSetFocus event.
             if (grpID > -1 && grpID < this._groups.Count && _groups.ContainsKey("" + grpID) && _groups["" + grpID].getEnable()) {  // group is valid and enabled
                 this._focusGrp = grpID;			// -> so set this group in focus
                 notifyGroupSetFocus();           // call the handler which is registered with this->focusChangedEvent
                 if (draw)
                     redraw();					// redraw the bitFieldEditor to see the focusedGrp
+            } else if (grpID == -1) {			// no group focused
+                this._focusGrp = -1;
+                if (draw)
+                    redraw();
             } // if no specified Group found leave this and keep on the old focus
         }
         /// <summary>
@@ -1155,6 +1163,10 @@ namespace VSDebugExtension.Dialogs.Controls {
         protected override void Dispose(bool disposing) {
             if (disposing && (components != null)) {
                 components.Dispose();
+            }
+            if (disposing) {
+                _toolTip.Dispose();
+                _strFmt.Dispose();
             }
             base.Dispose(disposing);
         }

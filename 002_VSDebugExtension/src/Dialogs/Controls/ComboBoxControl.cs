@@ -20,8 +20,8 @@ namespace VSDebugExtension.Dialogs.Controls
             _comboBox = control;
             _comboBox.TextChanged += new EventHandler(textChangedHandler);
             _comboBox.SelectedIndexChanged += new EventHandler(selectionChangedHandler);
-            // Editability is captured once here; a later EDITABLE attribute changes the style but
-            // not this flag, so MODIFY reporting follows the construction-time style.
+            // Editability starts from the construction-time style; a later EDITABLE attribute
+            // changes both the style and this flag, so MODIFY reporting follows the current style.
             if (_comboBox.DropDownStyle == ComboBoxStyle.DropDown)
             {
                 _editable = true;
@@ -98,6 +98,7 @@ namespace VSDebugExtension.Dialogs.Controls
             if (attr != null)
             {
                 bool editable = DOMHelper.getBoolAttr(attr.Value);
+                _editable = editable;
                 if (editable)
                 {
                     _comboBox.DropDownStyle = ComboBoxStyle.DropDown;

@@ -306,7 +306,7 @@ namespace VSDebugExtension.Windows.Controls
         }
 
         /// <summary>
-        /// Captures the typed text before LostFocus builds the finish event.
+        /// Captures the typed text and hides the editor when focus leaves it.
         /// </summary>
         void textLeave_EventHandler(object sender, EventArgs e)
         {
@@ -322,13 +322,15 @@ namespace VSDebugExtension.Windows.Controls
         }
         /// <summary>
         /// Always reports CellEditFinished for the last double-clicked or edited cell. Text is
-        /// added only while editing, when a value was captured and it differs from the cell's
-        /// current text. The cell is not updated here; the host must send new state for that.
+        /// added only while editing, when it differs from the cell's current text. The typed text
+        /// is captured here too, because a mouse click elsewhere raises LostFocus before Leave.
+        /// The cell is not updated here; the host must send new state for that.
         /// </summary>
         void textLostFocus_EventHandler(object sender, EventArgs e)
         {
             try
             {
+                _changedValue = _editTextBox.Text;
                 _editTextBox.Visible = false;
 
                 XmlDocument resultDoc = new XmlDocument();
@@ -942,6 +944,7 @@ namespace VSDebugExtension.Windows.Controls
 
                     SolidBrush backGroundBrush = new SolidBrush(backColor);
                     e.Graphics.FillRectangle(backGroundBrush, e.SubItem.Bounds);
+                    backGroundBrush.Dispose();
                     TextRenderer.DrawText(e.Graphics, "X", e.SubItem.Font, e.SubItem.Bounds, textColor);
                 }
                 else
@@ -1054,6 +1057,10 @@ namespace VSDebugExtension.Windows.Controls
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                _tooltip.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -57,7 +57,9 @@ namespace VSDebugExtension.Windows.Controls
                     OnDeselectNode(oldSelection);
                 if (newSelection != null)
                     OnSelectNode(newSelection);
+                _ownUpdate++;
                 treeView.SelectedNode = newSelection;
+                _ownUpdate--;
             }
         }
 
@@ -73,8 +75,8 @@ namespace VSDebugExtension.Windows.Controls
                 newSelection = treeView.GetNodeAt(ptV);
 
                 // Selection is reported on mouse down as well as in AfterSelect; handleSelection
-                // skips the report when the node is already selected, so one click does not report
-                // twice.
+                // skips the report when the node is already selected, and selects the node itself
+                // without the AfterSelect report, so one click does not report twice.
                 handleSelection(treeView.SelectedNode, newSelection);
             }
             catch (Exception e)
@@ -240,10 +242,11 @@ namespace VSDebugExtension.Windows.Controls
                 // Sort accumulated nodes and add them into node collections
 
 
-                if (_nodesToAdd.Count > 0)
+                if (_nodesToAdd.Count > 0 && node.GetAttribute("UpdateMode") == "rebuild")
                 {
-                    // Any rebuilt or new node clears the top level first; the top-level nodes to
-                    // keep must then be sent again in this update.
+                    // A root "rebuild" clears the top level first, as in the list window; the
+                    // top-level nodes to keep must then be sent again in this update. Otherwise
+                    // new nodes go in beside the ones already there.
                     treeView.Nodes.Clear();
                 }
 
@@ -419,6 +422,10 @@ namespace VSDebugExtension.Windows.Controls
                     treeView.SelectedNode = node;
                 }
             }
+
+            // Column text replaces the node's earlier text rather than adding to it.
+            if (elem.SelectSingleNode("Column[@Text]") != null)
+                node.Text = "";
 
             foreach (XmlElement column in DOMHelper.GetAllChildsByName(elem, "Column"))
             {
