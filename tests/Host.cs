@@ -22,6 +22,7 @@ class Host : IDisposable
     public readonly VisualStudio VS;
     public readonly VSDebugExtensionPackage Package = new VSDebugExtensionPackage();
     public readonly StringBuilder Output = new StringBuilder();
+    public readonly string UserOptions = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".suo");
 
     public Host(string[] debuggee, params string[] script)
     {
@@ -33,7 +34,7 @@ class Host : IDisposable
             _registered = true;
         }
         Engine.Script(lines.Concat(script).ToArray());
-        VS = new VisualStudio(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".suo"));
+        VS = new VisualStudio(UserOptions);
         VS.Output = text => Output.Append(text);
         VS.Debugger.Input(debuggee);
         ((IVsPackage)Package).SetSite(VS.ServiceProvider);

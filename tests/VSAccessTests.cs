@@ -39,6 +39,12 @@ public class VSAccessTests
                 "osg: addFilter id=1 kind=3 state=2 codeKind=0 useSizeOf=0 byteCount=0 from= to= fromContext=worker,worker.c,app.exe,1 toContext=,,,1",
                 "osg: addFilter id=2 kind=1 state=1 codeKind=0 useSizeOf=1 byteCount=8 from=buffer to= fromContext=,,,2 toContext=,,,2" },
                 lines.SkipWhile(l => l != "osg: solutionOpened").Where(l => l.StartsWith("osg: addFilter")));
+
+            // A solution with no saved options gets none of the last one's filters.
+            host.VS.CloseSolution();
+            File.Delete(host.UserOptions);
+            host.VS.OpenSolution();
+            Assert.Equal("osg: solutionOpened", Engine.Lines().Last());
         }
     }
 
@@ -59,15 +65,18 @@ public class VSAccessTests
     public void MemoryAndSIMDRegistersAreReadAndWritten()
     {
         using (new Host(
-            new[] { "process\t4242", "hex\t1", "memory\t0x1000\t0a0b0c0d", "value\txmm1il\t0x0807060504030201", "value\txmm1ih\t0x100f0e0d0c0b0a09" },
+            new[] { "process\t4242", "hex\t1", "memory\t0x1000\t0a0b0c0d", "value\txmm1il\t0x0807060504030201", "value\txmm1ih\t0x100f0e0d0c0b0a09",
+                "value\txmm3il\tbad" },
             Queries("readMemory 0x1000 4", "writeMemory 0x1000 ff01", "readMemory 0x1000 4", "readSIMD 1 16",
-                "writeSIMD 2 00112233445566778899aabbccddeeff", "readSIMD 2 16")))
+                "writeSIMD 2 00112233445566778899aabbccddeeff", "readSIMD 2 16", "writeMemory 0x1003 0102", "readSIMD 3 16", "readSIMD 1 8")))
         {
             string[] answers = Engine.Lines().Where(l => l.StartsWith("osg: query")).ToArray();
             Assert.Equal(new[] {
                 "osg: query readMemory -> 1 actualRead=4 bytes=0a0b0c0d", "osg: query writeMemory -> 1",
                 "osg: query readMemory -> 1 actualRead=4 bytes=ff010c0d", "osg: query readSIMD -> 1 actualRead=0 bytes=0102030405060708090a0b0c0d0e0f10",
-                "osg: query writeSIMD -> 1", "osg: query readSIMD -> 1 actualRead=0 bytes=00112233445566778899aabbccddeeff" }, answers);
+                "osg: query writeSIMD -> 1", "osg: query readSIMD -> 1 actualRead=0 bytes=00112233445566778899aabbccddeeff",
+                "osg: query writeMemory -> 0", "osg: query readSIMD -> 0 actualRead=0 bytes=00000000000000000000000000000000",
+                "osg: query readSIMD -> 0 actualRead=0 bytes=0102030405060708" }, answers);
         }
     }
 
@@ -125,12 +134,13 @@ public class VSAccessTests
     }
 
     [Fact]
-    public void ReadWhoseElementCountDiffersFromTheCountAskedFails()
+    public void ReadWhoseElementCountDiffersFromTheCountAskedOrWhoseElementDoesNotParseFails()
     {
         using (new Host(
-            new[] { "process\t4242", "value\t((unsigned char*)0x0000000000002000),4x\t0x2000\t0x01\t0x02\t0x03" },
-            Queries("readMemory 0x2000 4")))
-            AssertAnswers("readMemory -> 0 actualRead=0 bytes=00000000");
+            new[] { "process\t4242", "value\t((unsigned char*)0x0000000000002000),4x\t0x2000\t0x01\t0x02\t0x03",
+                "value\t((unsigned char*)0x0000000000003000),2x\t0x3000\t0x01\tzz" },
+            Queries("readMemory 0x2000 4", "readMemory 0x3000 2")))
+            AssertAnswers("readMemory -> 0 actualRead=0 bytes=00000000", "readMemory -> 0 actualRead=0 bytes=0100");
     }
 
     static IStream Stream(MemoryStream data)

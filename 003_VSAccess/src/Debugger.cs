@@ -269,7 +269,9 @@ namespace VSAccess
       try
       {
         // This calls back into ReadUserOptions for FILTER_KEY, which sets _filters when saved data
-        // exists. If nothing was saved, _filters keeps whatever the last close left.
+        // exists. The last solution's list is dropped first, so a solution with nothing saved
+        // gets no filters.
+        _filters = null;
         _persistence.LoadPackageUserOpts(this, FILTER_KEY);
         if (_filters != null)
         {
@@ -505,7 +507,7 @@ namespace VSAccess
           // Only the types listed in FilterBinder are accepted.
           bf.Binder = new FilterBinder();
           // Lets the assembly name recorded in the data resolve to the add-in assembly passed to
-          // vsInit. The handler is removed again after a successful read.
+          // vsInit. The handler is removed again after the read, whether it succeeds or fails.
           AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(CurrentDomain_AssemblyResolve);
           _filters = (FilterList)(bf.Deserialize(ms));
           AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(CurrentDomain_AssemblyResolve);
@@ -513,6 +515,7 @@ namespace VSAccess
       }
       catch (Exception)
       {
+        AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(CurrentDomain_AssemblyResolve);
       }
       return VSConstants.S_OK;
     }

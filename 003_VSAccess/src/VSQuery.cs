@@ -505,10 +505,10 @@ namespace VSAccess
                 catch (System.Exception e)
                 {
                     Debugger.handleException(e, "Error parsing memory value");
+                    return false;
                 }
 
-                // Returns true even when parsing threw partway through. In that case buff holds
-                // only the bytes before the failure, and actualRead counts them.
+                // Every byte was parsed, so actualRead is the count asked for.
                 actualRead = (uint)readCount;
                 return true;
             }
@@ -526,8 +526,8 @@ namespace VSAccess
             {
                 try
                 {
-                    // Writes one byte per expression evaluation, for example (...)[3]=255. A byte
-                    // that fails is only counted, and the result is true regardless.
+                    // Writes one byte per expression evaluation, for example (...)[3]=255. The result
+                    // is true only when every byte was written.
                     string expression = "((unsigned char*)0x" + String.Format("{0:x16}", address) + ")[" + i + "]=" + buff[i];
                     if (isFortran())
                         expression = "c:" + expression;
@@ -542,7 +542,7 @@ namespace VSAccess
                     Debugger.handleException(e, "Error writing memory");
                 }
             }
-            return true;
+            return writeCount == count;
         }
 
         public bool readSIMD(UInt64 regId, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] byte[] buff, uint count)
@@ -552,8 +552,8 @@ namespace VSAccess
 
             bool isHex = _app.Debugger.HexDisplayMode;
             // The low 64 bits are read through the "il" pseudo-register and stored little-endian
-            // in buff[0..7]. The "ih" half goes to buff[8..15], so buff must hold at least 16
-            // bytes.
+            // in buff[0..7]. The "ih" half goes to buff[8..15]; a shorter buff, like a value that
+            // does not parse, fails the read.
             string regName = "xmm" + regId + "il";
             if (isFortran())
                 regName = "c:" + regName;
@@ -579,9 +579,17 @@ namespace VSAccess
                 if (valStr.IndexOf(" ") >= 0)
                     valStr = valStr.Substring(0, valStr.IndexOf(" "));
 
-                UInt64 zmmValue = parse64BitExpressionResult(expExpr);
+                try
+                {
+                    UInt64 zmmValue = parse64BitExpressionResult(expExpr);
 
-                uInt64ToByteArray(zmmValue, ref buff, 0);
+                    uInt64ToByteArray(zmmValue, ref buff, 0);
+                }
+                catch (System.Exception e)
+                {
+                    Debugger.handleException(e, "Error reading SIMD");
+                    return false;
+                }
             }
             else
             {
@@ -611,9 +619,17 @@ namespace VSAccess
                 if (valStr.IndexOf(" ") >= 0)
                     valStr = valStr.Substring(0, valStr.IndexOf(" "));
 
-                UInt64 zmmValue = parse64BitExpressionResult(expExpr);
+                try
+                {
+                    UInt64 zmmValue = parse64BitExpressionResult(expExpr);
 
-                uInt64ToByteArray(zmmValue, ref buff, 8);
+                    uInt64ToByteArray(zmmValue, ref buff, 8);
+                }
+                catch (System.Exception e)
+                {
+                    Debugger.handleException(e, "Error reading SIMD");
+                    return false;
+                }
             }
             else
             {
@@ -1579,7 +1595,9 @@ namespace VSAccess
 
                 if (byEvStruct)
                 {
-                    startIdx = bp.Tag.IndexOf(":" + evStructAddr);
+                    // The comma added after the tag ends the last tuple too, so ":500" does not
+                    // match inside ":5000".
+                    startIdx = (bp.Tag + ",").IndexOf(":" + evStructAddr + ",");
                     // Backs up to the comma in front of ":evStructAddr" so that startIdx sits on
                     // the thread id after it. The tag always starts with a prefix that contains a
                     // comma, so a tuple is always preceded by one.
@@ -1590,10 +1608,9 @@ namespace VSAccess
                 }
                 else
                 {
-                    // Matches the first "threadId:" text anywhere in the tag. Thread 1 also
-                    // matches inside "11:..." or inside an event struct value that ends in 1, so
-                    // the first textual hit decides which tuple is removed.
-                    startIdx = bp.Tag.IndexOf(threadId + ":");
+                    // Matches ",threadId:" so that thread 1 does not match inside "11:"; the comma
+                    // put in front of the tag keeps the index that of the thread id.
+                    startIdx = ("," + bp.Tag).IndexOf("," + threadId + ":");
                     endIdx = bp.Tag.IndexOf(",", startIdx);
                 }
 

@@ -10,7 +10,7 @@
 //   breakpoint ADDRESS       a breakpoint that the user set
 //   hit ADDRESS              the debuggee stopped at the breakpoint bound at this address
 // Expressions evaluate from these values, number literals, the memory ("((unsigned char*)0xA),Nx"
-// reads N bytes, "((unsigned char*)0xA)[i]=v" writes one) and assignments "name=value".
+// reads N bytes, "((unsigned char*)0xA)[i]=v" writes one of them) and assignments "name=value".
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -130,7 +130,10 @@ namespace VSHostStandIn
             }
             else if ((match = Regex.Match(expression, @"^\(\(unsigned char\*\)(0x[0-9a-fA-F]+)\)\[(\d+)\]=(\d+)$")).Success)
             {
-                _memory[Number(match.Groups[1].Value) + ulong.Parse(match.Groups[2].Value)] = byte.Parse(match.Groups[3].Value);
+                ulong address = Number(match.Groups[1].Value) + ulong.Parse(match.Groups[2].Value);
+                if (!_memory.ContainsKey(address))
+                    return Result(null, null);
+                _memory[address] = byte.Parse(match.Groups[3].Value);
                 value = match.Groups[3].Value;
             }
             else if ((match = Regex.Match(expression, @"^\(\(unsigned char\*\)(0x[0-9a-fA-F]+)\),(\d+)x$")).Success)
