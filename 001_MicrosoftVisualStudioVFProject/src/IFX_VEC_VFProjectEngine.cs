@@ -323,10 +323,10 @@ namespace Microsoft.VisualStudio.VFProject {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1CE278B9-2673-4F66-AE84-DD27602EF1B5")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface VFResourceCompilerTool {
         /// <summary>
-        /// TypeLibType 4160 is FDual | FDispatchable. Calls can bind through the vtable, which
+        /// The interface is dual and dispatchable. Calls can bind through the vtable, which
         /// follows the order in which members are declared here, so adding, removing or reordering
         /// members shifts every later slot and calls land on the wrong method. DispIds matter only
         /// for late-bound calls. InternalCall means the runtime supplies the member bodies through
@@ -374,7 +374,7 @@ namespace Microsoft.VisualStudio.VFProject {
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7C3B6B17-89A8-483A-AB1A-590C53964A85")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface VFStyleSheet {        
         /// <summary>
         /// Same dual layout as above. Slot order follows this declaration order, not the DispId
@@ -388,11 +388,11 @@ namespace Microsoft.VisualStudio.VFProject {
         
         [DispId(602)]
         string PlatformName {
-            // TypeLibFunc 64 is FHidden. The accessor is callable, but it is hidden from
+            // FHidden: the accessor is callable, but it is hidden from
             // type-library browsers.
-            [DispId(602), TypeLibFunc(((short)(64)))] [param: In, MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] 
+            [DispId(602), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] 
             set;
-        [DispId(602), TypeLibFunc(((short)(64))), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] 
+        [DispId(602), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] 
         get;
         }
         
@@ -413,7 +413,7 @@ namespace Microsoft.VisualStudio.VFProject {
         
         [DispId(606)]
         bool IsDirty {
-            [DispId(606), TypeLibFunc(((short)(64))), MethodImpl(MethodImplOptions.InternalCall)] 
+            [DispId(606), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] 
             get;
         }
         
@@ -461,6 +461,6 @@ namespace Microsoft.VisualStudio.VFProject {
         bool WholeProgramOptimization {[DispId(741)] [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set;[DispId(741), MethodImpl(MethodImplOptions.InternalCall)] get;}
         
         [DispId(710)]
-        object VFProjectEngine {[DispId(710), TypeLibFunc(((short)(64))), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get;}
+        object VFProjectEngine {[DispId(710), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get;}
     }
 }

@@ -7,10 +7,10 @@ using System.Runtime.InteropServices;
 namespace Microsoft.VisualStudio.VFProject
 {
 	/// <summary>
-	/// Dispatch-based collection; TypeLibType 4160 marks it as dual and dispatchable, so members
+	/// Dispatch-based collection; it is marked dual and dispatchable, so members
 	/// are bound by the DispIds given here.
 	/// </summary>
-	[DefaultMember("Item"), Guid("A54AAE9A-30C2-11D3-87BF-A04A4CC10000"), TypeLibType((short)4160)]
+	[DefaultMember("Item"), Guid("A54AAE9A-30C2-11D3-87BF-A04A4CC10000"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IVFCollection : IEnumerable
 	{
@@ -18,7 +18,7 @@ namespace Microsoft.VisualStudio.VFProject
 		/// DispId -4 is the standard DISPID_NEWENUM; the custom marshaler wraps the native
 		/// IEnumVARIANT as a managed IEnumerator so that foreach works.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1), DispId(-4)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 		/// <summary>
@@ -37,9 +37,9 @@ namespace Microsoft.VisualStudio.VFProject
 		[DispId(12003)]
 		object VFProjectEngine
 		{
-			// TypeLibFunc 64 hides this member from type-library browsers; it returns the owning
+			// FHidden hides this member from type-library browsers; it returns the owning
 			// engine as IDispatch.
-			[MethodImpl(MethodImplOptions.InternalCall), DispId(12003), TypeLibFunc((short)64)][return: MarshalAs(UnmanagedType.IDispatch)]
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(12003), TypeLibFunc(TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.IDispatch)]
 			get;
 		}
 	}

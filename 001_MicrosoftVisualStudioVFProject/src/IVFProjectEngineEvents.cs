@@ -8,7 +8,7 @@ namespace Microsoft.VisualStudio.VFProject
 	/// Outgoing event interface; the DispIds from 275 to 283 must match what the native engine
 	/// fires, or the calls do not reach the matching sink method.
 	/// </summary>
-	[Guid("98014849-FC4A-42D8-BA0F-F4E7E286A3D9"), TypeLibType((short)4160)]
+	[Guid("98014849-FC4A-42D8-BA0F-F4E7E286A3D9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IVFProjectEngineEvents
 	{

@@ -4,11 +4,11 @@ using System.Runtime.InteropServices;
 namespace Microsoft.VisualStudio.VFProject
 {
 	/// <summary>
-	/// TypeLibType 4160 combines the dual and dispatchable flags, so clients can bind either
+	/// The dual and dispatchable flags mean that clients can bind either
 	/// through the vtable or late through IDispatch by the DispId values below. Both paths must
 	/// stay in step.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("4D416912-1B9F-411F-8B34-AF7EB14CD5B6")]
 	[ComImport]
 	public interface VFFortranCompilerTool : VFFortranCompilerTool_V7
@@ -20,7 +20,7 @@ namespace Microsoft.VisualStudio.VFProject
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		[DispId(2221)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		string get_PropertyOption([In][MarshalAs(UnmanagedType.BStr)] string Prop, [In] int dispidProp);
 
 		/// <summary>
@@ -857,12 +857,12 @@ namespace Microsoft.VisualStudio.VFProject
 			// Attribute order within an accessor varies across these placeholders. Only the
 			// attribute set matters, not its order.
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7937)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7937)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In]
 			set;
 		}
@@ -872,10 +872,10 @@ namespace Microsoft.VisualStudio.VFProject
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7938)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7938)]
 			[param: In]
 			set;
@@ -885,11 +885,11 @@ namespace Microsoft.VisualStudio.VFProject
 		bool Reserved3_V7
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7939)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7939)]
 			[param: In]
 			set;
@@ -900,10 +900,10 @@ namespace Microsoft.VisualStudio.VFProject
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7940)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7940)]
 			[param: In]
 			set;
@@ -913,12 +913,12 @@ namespace Microsoft.VisualStudio.VFProject
 		bool Reserved5_V7
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7941)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7941)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In]
 			set;
 		}
@@ -928,10 +928,10 @@ namespace Microsoft.VisualStudio.VFProject
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7942)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7942)]
 			[param: In]
 			set;
@@ -941,11 +941,11 @@ namespace Microsoft.VisualStudio.VFProject
 		bool Reserved7_V7
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7943)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7943)]
 			[param: In]
 			set;
@@ -955,12 +955,12 @@ namespace Microsoft.VisualStudio.VFProject
 		bool Reserved8_V7
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7944)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7944)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In]
 			set;
 		}
@@ -970,10 +970,10 @@ namespace Microsoft.VisualStudio.VFProject
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7945)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7945)]
 			[param: In]
 			set;
@@ -983,11 +983,11 @@ namespace Microsoft.VisualStudio.VFProject
 		bool Reserved10_V7
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7946)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7946)]
 			[param: In]
 			set;
@@ -997,11 +997,11 @@ namespace Microsoft.VisualStudio.VFProject
 		bool Reserved11_V7
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7947)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7947)]
 			[param: In]
 			set;
@@ -1012,10 +1012,10 @@ namespace Microsoft.VisualStudio.VFProject
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7948)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7948)]
 			[param: In]
 			set;
@@ -2219,12 +2219,12 @@ namespace Microsoft.VisualStudio.VFProject
 		bool Reserved1
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7953)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7953)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In]
 			set;
 		}
@@ -2234,11 +2234,11 @@ namespace Microsoft.VisualStudio.VFProject
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7954)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7954)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In]
 			set;
 		}
@@ -2248,10 +2248,10 @@ namespace Microsoft.VisualStudio.VFProject
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7955)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7955)]
 			[param: In]
 			set;
@@ -2262,10 +2262,10 @@ namespace Microsoft.VisualStudio.VFProject
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(7956)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(7956)]
 			[param: In]
 			set;

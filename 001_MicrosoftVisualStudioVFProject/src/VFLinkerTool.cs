@@ -8,24 +8,24 @@ namespace Microsoft.VisualStudio.VFProject
     /// COM interop view of the linker tool object. The runtime builds this interface's vtable only
     /// from the members declared here, in declaration order. Members of the base interface are not
     /// laid into it. Inserting, removing or reordering any member or accessor shifts every later
-    /// slot, and calls then land on the wrong native method. The value 4160 combines FDual and
-    /// FDispatchable from TypeLibTypeFlags. The object is therefore reached both through this
+    /// slot, and calls then land on the wrong native method. The interface is FDual and
+    /// FDispatchable. The object is therefore reached both through this
     /// vtable and late-bound through IDispatch by the DispIds below.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("29441F2D-BD21-4E3F-9426-8FF57646111B")]
     public interface VFLinkerTool : VFLinkerTool_2002
     {
         /// <summary>
-        /// Hidden member, since TypeLibFunc 64 is the FHidden flag. It takes both a property name
+        /// Hidden member, marked FHidden. It takes both a property name
         /// and a numeric ID and returns the option as a BSTR. No member here sets PreserveSig, so a
         /// failing HRESULT from the object is thrown as an exception instead of being returned, and
         /// the declared return value is the out/retval result.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(3121)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_PropertyOption([In] [MarshalAs(UnmanagedType.BStr)] string PropName, [In] int PropID);
 
@@ -259,7 +259,7 @@ namespace Microsoft.VisualStudio.VFProject
         /// can fail if the object does not support it, or call it by reflection or dynamic.
         /// </summary>
         [DispId(3122)]
-        object VFProjectEngine { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(64)] [DispId(3122)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        object VFProjectEngine { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [DispId(3122)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
         [DispId(3109)]
         [ComAliasName("Microsoft.VisualStudio.VFProject.linkFixedBaseAddress")]
@@ -304,15 +304,15 @@ namespace Microsoft.VisualStudio.VFProject
         /// they stay declared as part of the layout.
         /// </summary>
         [DispId(7953)]
-        bool Reserved1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(7953)] [TypeLibFunc(64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(64)] [DispId(7953)] [param: In] set; }
+        bool Reserved1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(7953)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [DispId(7953)] [param: In] set; }
 
         [DispId(7954)]
-        bool Reserved2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(7954)] [TypeLibFunc(64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(64)] [DispId(7954)] [param: In] set; }
+        bool Reserved2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(7954)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [DispId(7954)] [param: In] set; }
 
         [DispId(7955)]
-        bool Reserved3 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(64)] [DispId(7955)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(64)] [DispId(7955)] [param: In] set; }
+        bool Reserved3 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [DispId(7955)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [DispId(7955)] [param: In] set; }
 
         [DispId(7956)]
-        bool Reserved4 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(64)] [DispId(7956)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(64)] [DispId(7956)] [param: In] set; }
+        bool Reserved4 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [DispId(7956)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [DispId(7956)] [param: In] set; }
     }
 }

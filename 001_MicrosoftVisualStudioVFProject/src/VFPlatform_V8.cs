@@ -9,7 +9,7 @@ namespace Microsoft.VisualStudio.VFProject
 	/// reordering members shifts every later slot and breaks early-bound calls, even if the DispIds
 	/// stay right.
 	/// </summary>
-	[ComImport, Guid("6611A238-CCCC-4798-B01C-F9A71E286584"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("6611A238-CCCC-4798-B01C-F9A71E286584"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface VFPlatform_V8
 	{
 		/// <summary>
@@ -35,11 +35,11 @@ namespace Microsoft.VisualStudio.VFProject
 		string Name { [DispId(0x2EEF), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
 
 		/// <summary>
-		/// TypeLibFunc 0x40 marks this member hidden in the type library. It still holds its vtable
+		/// FHidden marks this member hidden in the type library. It still holds its vtable
 		/// slot, so it must stay declared here.
 		/// </summary>
 		[DispId(0x2EF0)]
-		object Tools { [DispId(0x2EF0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40)][return: MarshalAs(UnmanagedType.IDispatch)] get; }
+		object Tools { [DispId(0x2EF0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
 		/// <summary>
 		/// Both arguments are marshalled in only; the bool comes back as the method's result.
@@ -48,13 +48,13 @@ namespace Microsoft.VisualStudio.VFProject
 		bool MatchName([MarshalAs(UnmanagedType.BStr), In] string NameToMatch, [In] bool FullOnly);
 
 		[DispId(0x2EF2)]
-		object VFProjectEngine { [DispId(0x2EF2), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40)][return: MarshalAs(UnmanagedType.IDispatch)] get; }
+		object VFProjectEngine { [DispId(0x2EF2), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
 		/// <summary>
 		/// Takes one BSTR and returns a new one. The parameter name In is a plain identifier, apart
 		/// from the In attribute on it.
 		/// </summary>
-		[DispId(0x2EF3), TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(0x2EF3), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
 		string Evaluate([MarshalAs(UnmanagedType.BStr), In] string In);
 	}
 }

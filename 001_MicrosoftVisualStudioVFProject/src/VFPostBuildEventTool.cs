@@ -5,10 +5,10 @@ using System.Runtime.InteropServices;
 namespace Microsoft.VisualStudio.VFProject
 {
 	/// <summary>
-	/// The GUID and flag 0x1040 (dual and dispatchable) bind this to the native interface. Member
+	/// The GUID and the dual and dispatchable flags bind this to the native interface. Member
 	/// order must match its vtable, because early-bound calls go by slot, not by name.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("B3EB42D4-F369-4EE0-997C-8D0962E24330")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B3EB42D4-F369-4EE0-997C-8D0962E24330")]
 	public interface VFPostBuildEventTool
 	{
 		[DispId(0x10CC)]

@@ -9,7 +9,7 @@ namespace Microsoft.VisualStudio.VFProject
 	/// DispIds differ. The interfaces cannot be swapped by casting, and the DispId ranges must not
 	/// be copied between them.
 	/// </summary>
-	[ComImport, Guid("038A5721-A060-4791-9108-8CB458C7CD8F"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("038A5721-A060-4791-9108-8CB458C7CD8F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface VFPreBuildEventTool
 	{
 		[DispId(0x1068)]

@@ -8,7 +8,7 @@ namespace Microsoft.VisualStudio.VFProject
 	/// This uses the pre-link DispId range 0x109A–0x109F. Member order must stay as declared, since
 	/// early binding maps each member to a vtable slot by position.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("FDBC9C53-D383-4163-9B4E-3649214D6FBD")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("FDBC9C53-D383-4163-9B4E-3649214D6FBD")]
 	public interface VFPreLinkEventTool
 	{
 		[DispId(0x109A)]

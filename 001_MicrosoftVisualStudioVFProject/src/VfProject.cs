@@ -51,7 +51,7 @@ namespace Microsoft.VisualStudio.VFProject
         object VFProjectEngine
         {
             [System.Runtime.InteropServices.DispId(680)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
@@ -96,10 +96,10 @@ namespace Microsoft.VisualStudio.VFProject
             get;
         }
         [System.Runtime.InteropServices.DispId(811)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void AddPlatform([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PlatformName);
         [System.Runtime.InteropServices.DispId(812)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void RemovePlatform([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Platform);
         [System.Runtime.InteropServices.DispId(808)]
         object Configurations
@@ -160,7 +160,7 @@ namespace Microsoft.VisualStudio.VFProject
             get;
         }
         [System.Runtime.InteropServices.DispId(826)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object AddWebReference([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string URL);
         /// <summary>
@@ -173,7 +173,7 @@ namespace Microsoft.VisualStudio.VFProject
         bool IsDirty
         {
             [System.Runtime.InteropServices.DispId(819)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
         /// <summary>
@@ -186,12 +186,12 @@ namespace Microsoft.VisualStudio.VFProject
         enumFileFormat FileFormat
         {
             [System.Runtime.InteropServices.DispId(824)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.ComAliasName("Microsoft.VisualStudio.VFProject.enumFileFormat")]
             get;
             // The setter lists TypeLibFunc before DispId; attribute order has no effect, and both
             // accessors keep DispId 824.
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.InteropServices.DispId(824)]
             [param: System.Runtime.InteropServices.In]
             [param: System.Runtime.InteropServices.ComAliasName("Microsoft.VisualStudio.VFProject.enumFileFormat")]
@@ -201,11 +201,11 @@ namespace Microsoft.VisualStudio.VFProject
         string FileEncoding
         {
             [System.Runtime.InteropServices.DispId(827)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispId(827)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: System.Runtime.InteropServices.In]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -215,10 +215,10 @@ namespace Microsoft.VisualStudio.VFProject
         /// interface it needs; a managed object must expose that interface through COM.
         /// </summary>
         [System.Runtime.InteropServices.DispId(820)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SaveProjectOptions([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object StreamUnk);
         [System.Runtime.InteropServices.DispId(821)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void LoadProjectOptions([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object StreamUnk);
         /// <summary>
         /// The four Scc properties use DispIds 850 to 853 and are all hidden; each getter and
@@ -228,11 +228,11 @@ namespace Microsoft.VisualStudio.VFProject
         string SccProjectName
         {
             [System.Runtime.InteropServices.DispId(850)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispId(850)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: System.Runtime.InteropServices.In]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -241,11 +241,11 @@ namespace Microsoft.VisualStudio.VFProject
         string SccAuxPath
         {
             [System.Runtime.InteropServices.DispId(851)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispId(851)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: System.Runtime.InteropServices.In]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -254,11 +254,11 @@ namespace Microsoft.VisualStudio.VFProject
         string SccLocalPath
         {
             [System.Runtime.InteropServices.DispId(852)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispId(852)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: System.Runtime.InteropServices.In]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -267,11 +267,11 @@ namespace Microsoft.VisualStudio.VFProject
         string SccProvider
         {
             [System.Runtime.InteropServices.DispId(853)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispId(853)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: System.Runtime.InteropServices.In]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -307,11 +307,11 @@ namespace Microsoft.VisualStudio.VFProject
         string OwnerKey
         {
             [System.Runtime.InteropServices.DispId(866)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispId(866)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: System.Runtime.InteropServices.In]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -320,11 +320,11 @@ namespace Microsoft.VisualStudio.VFProject
         string ProjectGUID
         {
             [System.Runtime.InteropServices.DispId(867)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispId(867)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: System.Runtime.InteropServices.In]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -341,7 +341,7 @@ namespace Microsoft.VisualStudio.VFProject
         /// lacks; the meaning of the flag bits is left to the engine.
         /// </summary>
         [System.Runtime.InteropServices.DispId(0xf047)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object AddFileSilently([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrPath, [System.Runtime.InteropServices.In] int flags);
     }

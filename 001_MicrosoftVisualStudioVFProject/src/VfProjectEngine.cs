@@ -26,19 +26,19 @@ namespace Microsoft.VisualStudio.VFProject
         [System.Runtime.InteropServices.DispId(215)]
         void RemoveProject([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Project);
         /// <summary>
-        /// TypeLibFunc 0x40 is FHidden: the member stays callable but is hidden from type-library
+        /// FHidden: the member stays callable but is hidden from type-library
         /// browsers; it must be kept with the same value on the coclass declaration.
         /// </summary>
         [System.Runtime.InteropServices.DispId(217)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object LoadStyleSheet([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrName);
         [System.Runtime.InteropServices.DispId(219)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object CreateStyleSheet([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
         [System.Runtime.InteropServices.DispId(218)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void RemoveStyleSheet([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object StyleSheet);
         /// <summary>
         /// The string passes both ways as a BSTR, so the runtime allocates and frees the native
@@ -74,15 +74,15 @@ namespace Microsoft.VisualStudio.VFProject
         [System.Runtime.InteropServices.DispId(215)]
         public virtual extern void RemoveProject([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Project);
         [System.Runtime.InteropServices.DispId(217)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         public virtual extern object LoadStyleSheet([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrName);
         [System.Runtime.InteropServices.DispId(219)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         public virtual extern object CreateStyleSheet([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
         [System.Runtime.InteropServices.DispId(218)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void RemoveStyleSheet([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object StyleSheet);
         [System.Runtime.InteropServices.DispId(225)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]

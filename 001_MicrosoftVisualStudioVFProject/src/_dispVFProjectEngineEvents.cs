@@ -542,12 +542,12 @@ namespace Microsoft.VisualStudio.VFProject {
     }
 
     /// <summary>
-    /// Event source interface raised by the project engine. InterfaceType 2 makes it a pure
-    /// IDispatch interface, and TypeLibType 0x1000 marks it dispatchable. Calls reach a sink by
+    /// Event source interface raised by the project engine. InterfaceIsIDispatch makes it a
+    /// pure IDispatch interface, and FDispatchable marks it dispatchable. Calls reach a sink by
     /// DispId, not by method order, so each DispId below must stay as it is, while reordering the
     /// methods changes nothing.
     /// </summary>
-    [System.Runtime.InteropServices.Guid("013FFCA5-F15A-4C66-BF83-BA6B225AA479"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1000), System.Runtime.InteropServices.InterfaceType((short) 2)]
+    [System.Runtime.InteropServices.Guid("013FFCA5-F15A-4C66-BF83-BA6B225AA479"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _dispVFProjectEngineEvents
     {
         [System.Runtime.InteropServices.DispId(0x113), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
