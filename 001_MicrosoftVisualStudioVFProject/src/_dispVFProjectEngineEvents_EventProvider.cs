@@ -24,8 +24,6 @@ namespace Microsoft.VisualStudio.VFProject
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
-			Guid eventsGuid;
 			// Raw bytes of the event interface identifier that FindConnectionPoint is asked for.
 			byte[] guidBytes = new byte[16];
 			guidBytes[0] = 165;
@@ -44,9 +42,8 @@ namespace Microsoft.VisualStudio.VFProject
 			guidBytes[13] = 90;
 			guidBytes[14] = 164;
 			guidBytes[15] = 121;
-			eventsGuid = new Guid(guidBytes);
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			m_ConnectionPoint = connectionPoint;
+			Guid eventsGuid = new Guid(guidBytes);
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public event _dispVFProjectEngineEvents_ItemAddedEventHandler ItemAdded
@@ -62,11 +59,9 @@ namespace Microsoft.VisualStudio.VFProject
 						Init();
 					}
 					_dispVFProjectEngineEvents_SinkHelper sinkHelper = new _dispVFProjectEngineEvents_SinkHelper();
-					int cookie = 0;
 					// Advise runs before the delegate is stored; if it throws, the helper is never
 					// added and no cookie is kept.
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ItemAddedDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -125,9 +120,7 @@ namespace Microsoft.VisualStudio.VFProject
 						Init();
 					}
 					_dispVFProjectEngineEvents_SinkHelper sinkHelper = new _dispVFProjectEngineEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ItemRemovedDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -177,9 +170,7 @@ namespace Microsoft.VisualStudio.VFProject
 						Init();
 					}
 					_dispVFProjectEngineEvents_SinkHelper sinkHelper = new _dispVFProjectEngineEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ItemRenamedDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -229,9 +220,7 @@ namespace Microsoft.VisualStudio.VFProject
 						Init();
 					}
 					_dispVFProjectEngineEvents_SinkHelper sinkHelper = new _dispVFProjectEngineEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ItemMovedDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -281,9 +270,7 @@ namespace Microsoft.VisualStudio.VFProject
 						Init();
 					}
 					_dispVFProjectEngineEvents_SinkHelper sinkHelper = new _dispVFProjectEngineEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ItemPropertyChangeDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -333,9 +320,7 @@ namespace Microsoft.VisualStudio.VFProject
 						Init();
 					}
 					_dispVFProjectEngineEvents_SinkHelper sinkHelper = new _dispVFProjectEngineEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_SccEventDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -385,9 +370,7 @@ namespace Microsoft.VisualStudio.VFProject
 						Init();
 					}
 					_dispVFProjectEngineEvents_SinkHelper sinkHelper = new _dispVFProjectEngineEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ReportErrorDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -437,9 +420,7 @@ namespace Microsoft.VisualStudio.VFProject
 						Init();
 					}
 					_dispVFProjectEngineEvents_SinkHelper sinkHelper = new _dispVFProjectEngineEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ProjectBuildStartedDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -489,9 +470,7 @@ namespace Microsoft.VisualStudio.VFProject
 						Init();
 					}
 					_dispVFProjectEngineEvents_SinkHelper sinkHelper = new _dispVFProjectEngineEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ProjectBuildFinishedDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}

@@ -28,7 +28,6 @@ namespace Microsoft.VisualStudio.VFProject
 			{
 				m_ItemAddedDelegate(item, itemParent);
 			}
-			return;
 		}
 		public void ItemRemoved(object item, object itemParent)
 		{
@@ -36,7 +35,6 @@ namespace Microsoft.VisualStudio.VFProject
 			{
 				m_ItemRemovedDelegate(item, itemParent);
 			}
-			return;
 		}
 		public void ItemRenamed(object item, object itemParent, string oldName)
 		{
@@ -44,7 +42,6 @@ namespace Microsoft.VisualStudio.VFProject
 			{
 				m_ItemRenamedDelegate(item, itemParent, oldName);
 			}
-			return;
 		}
 		public void ItemMoved(object item, object newParent, object oldParent)
 		{
@@ -52,7 +49,6 @@ namespace Microsoft.VisualStudio.VFProject
 			{
 				m_ItemMovedDelegate(item, newParent, oldParent);
 			}
-			return;
 		}
 		public void ItemPropertyChange(object item, int dispid)
 		{
@@ -60,7 +56,6 @@ namespace Microsoft.VisualStudio.VFProject
 			{
 				m_ItemPropertyChangeDelegate(item, dispid);
 			}
-			return;
 		}
 		/// <summary>
 		/// Unlike the native interface, which returns bool for SccEvent, this sink returns nothing
@@ -72,7 +67,6 @@ namespace Microsoft.VisualStudio.VFProject
 			{
 				m_SccEventDelegate(item, sccEvent);
 			}
-			return;
 		}
 		public void ReportError(string errMsg, int hr, string helpKeyword)
 		{
@@ -80,7 +74,6 @@ namespace Microsoft.VisualStudio.VFProject
 			{
 				m_ReportErrorDelegate(errMsg, hr, helpKeyword);
 			}
-			return;
 		}
 		public void ProjectBuildStarted(object cfg)
 		{
@@ -88,7 +81,6 @@ namespace Microsoft.VisualStudio.VFProject
 			{
 				m_ProjectBuildStartedDelegate(cfg);
 			}
-			return;
 		}
 		public void ProjectBuildFinished(object cfg, int warnings, int errors, bool cancelled)
 		{
@@ -96,7 +88,6 @@ namespace Microsoft.VisualStudio.VFProject
 			{
 				m_ProjectBuildFinishedDelegate(cfg, warnings, errors, cancelled);
 			}
-			return;
 		}
 		/// <summary>
 		/// Internal so that only the event provider creates sinks; every field starts cleared and
