@@ -142,8 +142,7 @@ namespace VSDebugExtension
 
     public override bool setupActions()
     {
-      bool rc = true;
-      rc = base.setupActions();
+      bool rc = base.setupActions();
 
       // An empty list leaves every action hidden.
       showActions( _visibleActionLst, true );
@@ -159,28 +158,27 @@ namespace VSDebugExtension
   {
     private static uint[] _visibleActionLst = new uint[]
     {
-      4368u, 
-      4369u, 
-      4371u, 
-      4372u, 
-      4373u, 
-      4625u, 
-      4881u,
-      4882u, 
-      4883u,
-      4897u, 
-      4898u, 
-      4899u, 
-      4900u, 
-      4901u, 
-      4902u,
-      4913u
+      CmdIDList.ComposerBrand,
+      CmdIDList.TDSDEnable,
+      CmdIDList.TDSDStopOnEvent,
+      CmdIDList.TDSDReset,
+      CmdIDList.TDSDRaiseWnd,
+      CmdIDList.BreakOnReEntrantCall,
+      CmdIDList.SerializeParallelRegions,
+      CmdIDList.DataSharingEvents,
+      CmdIDList.DataSharingFilters,
+      CmdIDList.OpenMPTasks,
+      CmdIDList.OpenMPSpawnTree,
+      CmdIDList.OpenMPLocks,
+      CmdIDList.OpenMPBarriers,
+      CmdIDList.OpenMPTeams,
+      CmdIDList.OpenMPTaskwaits,
+      CmdIDList.SIMDRegisters
     };
 
     public override bool setupActions()
     {
-      bool rc = true;
-      rc = base.setupActions();
+      bool rc = base.setupActions();
 
       showActions( _visibleActionLst, true );
       return rc;

@@ -113,9 +113,9 @@ namespace VSDebugExtension
 			OLECMD[] prgCmds,
 			IntPtr pCmdText)
 		{
-			// Stays 0 (S_OK) unless some command is unknown. Then NOTSUPPORTED is returned, though
-			// every entry of prgCmds is still filled.
-			int res = 0;
+			// Stays S_OK unless some command is unknown. Then NOTSUPPORTED is returned, though every
+			// entry of prgCmds is still filled.
+			int res = VSConstants.S_OK;
 
 			// cmdCount is taken as the array length; a prgCmds shorter than that throws
 			// IndexOutOfRangeException in the loop.

@@ -9,7 +9,6 @@ using VSDebugExtension.Dialogs;
 using VSDebugExtension.Windows;    
 using VSDebugExtension.Dialogs.Controls;   //Control
 using VSDebugExtension;
-using Actions = VSDebugExtension;
 
 namespace VSDebugExtension.Windows
 {
@@ -24,22 +23,21 @@ namespace VSDebugExtension.Windows
         /////////////////////////////////////////////////////////////////////////
         // constructor
         public MainFrameWindow() {
-            // Each number is an action code mapped to the handler that runs when that action
-            // fires. The codes must match the ones the action manager and the menu XML use.
-            Actions.ActionMgr.getInstance().registerActionCallback(4369,
-                new Actions.CallbackAction.Callback(onTDSDEnable));
-            Actions.ActionMgr.getInstance().registerActionCallback(4371,
-                new Actions.CallbackAction.Callback(onTDSDStopOnEvent));
-            Actions.ActionMgr.getInstance().registerActionCallback(4372,
-                new Actions.CallbackAction.Callback(onTDSDReset));
-            Actions.ActionMgr.getInstance().registerActionCallback(4373,
-                new Actions.CallbackAction.Callback(onTDSDRaiseWnd));
-            Actions.ActionMgr.getInstance().registerActionCallback(4625,
-                new Actions.CallbackAction.Callback(onBreakOnReEntrantCall));
-            Actions.ActionMgr.getInstance().registerActionCallback(4881,
-                new Actions.CallbackAction.Callback(onSerializeParallelRegions));
-            Actions.ActionMgr.getInstance().registerActionCallback(4368,
-                new Actions.CallbackAction.Callback(onBrandedIconAction));
+            // Each command id is mapped to the handler that runs when that command fires.
+            ActionMgr.getInstance().registerActionCallback(CmdIDList.TDSDEnable,
+                new CallbackAction.Callback(onTDSDEnable));
+            ActionMgr.getInstance().registerActionCallback(CmdIDList.TDSDStopOnEvent,
+                new CallbackAction.Callback(onTDSDStopOnEvent));
+            ActionMgr.getInstance().registerActionCallback(CmdIDList.TDSDReset,
+                new CallbackAction.Callback(onTDSDReset));
+            ActionMgr.getInstance().registerActionCallback(CmdIDList.TDSDRaiseWnd,
+                new CallbackAction.Callback(onTDSDRaiseWnd));
+            ActionMgr.getInstance().registerActionCallback(CmdIDList.BreakOnReEntrantCall,
+                new CallbackAction.Callback(onBreakOnReEntrantCall));
+            ActionMgr.getInstance().registerActionCallback(CmdIDList.SerializeParallelRegions,
+                new CallbackAction.Callback(onSerializeParallelRegions));
+            ActionMgr.getInstance().registerActionCallback(CmdIDList.ComposerBrand,
+                new CallbackAction.Callback(onBrandedIconAction));
         }
         /////////////////////////////////////////////////////////////////////////
         // updateActionSet

@@ -347,39 +347,39 @@ namespace VSDebugExtension.Windows {
             BitmapResourceID = 301;
             switch (imgTitle) {
                 case "DataSharingEventsWndImage": {
-                        BitmapIndex = 5;
+                        BitmapIndex = CmdBitmapIndex.DataSharingEvents;
                         break;
                     }
                 case "DataSharingFiltersWndImage": {
-                        BitmapIndex = 6;
+                        BitmapIndex = CmdBitmapIndex.DataSharingFilters;
                         break;
                     }
                 case "OpenMPTaskWndImage": {
-                        BitmapIndex = 9;
+                        BitmapIndex = CmdBitmapIndex.OpenMPTasks;
                         break;
                     }
                 case "OpenMPSpawnWndImage": {
-                        BitmapIndex = 10;
+                        BitmapIndex = CmdBitmapIndex.OpenMPSpawnTree;
                         break;
                     }
                 case "OpenMPLockWndImage": {
-                        BitmapIndex = 11;
+                        BitmapIndex = CmdBitmapIndex.OpenMPLocks;
                         break;
                     }
                 case "OpenMPBarrierWndImage": {
-                        BitmapIndex = 12;
+                        BitmapIndex = CmdBitmapIndex.OpenMPBarriers;
                         break;
                     }
                 case "OpenMPTeamWndImage": {
-                        BitmapIndex = 13;
+                        BitmapIndex = CmdBitmapIndex.OpenMPTeams;
                         break;
                     }
                 case "OpenMPTaskwaitWndImage": {
-                        BitmapIndex = 14;
+                        BitmapIndex = CmdBitmapIndex.OpenMPTaskwaits;
                         break;
                     }
                 case "SIMDRegistersWndIcon": {
-                        BitmapIndex = 15;
+                        BitmapIndex = CmdBitmapIndex.SIMDRegisters;
                         break;
                     }
 
