@@ -55,15 +55,12 @@ namespace VSDebugExtension
                 Directory.SetCurrentDirectory(AsmPath);
 
                 EnvDTE.Properties props = dte.get_Properties("Environment", "International");
-                EnvDTE.Property   prop  = null;
-                string            tag   = "Language";
                 string            lang  = null;
                 // Scans the International properties for "Language", compared case-insensitively.
                 // If none matches, lang stays null and is passed on as null.
-                foreach(EnvDTE.Property my_prop in props)
+                foreach(EnvDTE.Property prop in props)
                 {
-                    prop = my_prop;
-                    if(String.Compare(prop.Name,tag,true)==0)
+                    if(String.Compare(prop.Name,"Language",true)==0)
                     {
                         // Appending to null yields just the property value as text.
                         lang += prop.Value;
@@ -85,12 +82,9 @@ namespace VSDebugExtension
                 // Locates the already loaded VSAccess assembly by simple name; stays null if it is
                 // not loaded.
                 Assembly vsaccessAsm = null;
-                Assembly[] asms = System.AppDomain.CurrentDomain.GetAssemblies();
-                foreach( Assembly asm in asms )
+                foreach( Assembly asm in System.AppDomain.CurrentDomain.GetAssemblies() )
                 {
-                    AssemblyName   nameAsm = asm.GetName();
-                    String         name    = nameAsm.Name;
-                    if( name.Equals("VSAccess") )
+                    if( asm.GetName().Name.Equals("VSAccess") )
                     {
                         vsaccessAsm = asm;
                         break;

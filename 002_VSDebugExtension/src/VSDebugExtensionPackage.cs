@@ -79,8 +79,7 @@ namespace VSDebugExtension
 
 			// The as-cast yields null if the service is missing or is not a DTE2; that null is
 			// passed on unchecked.
-			DTE2 _dte2 = GetService(typeof(DTE)) as DTE2;
-			this._mainClass.initialize(_dte2, this);
+			this._mainClass.initialize(GetService(typeof(DTE)) as DTE2, this);
 
 			OleMenuCommandService mcs = GetService(typeof(IMenuCommandService)) as OleMenuCommandService;
 			if (null != mcs)

@@ -180,7 +180,6 @@ namespace VSDebugExtension
       string szXmlInitData,
       out string psWindowId )
     {
-      OPRESULT rc = OPRESULT.OPRES_OK;
       psWindowId = "";
       string physicalWndType;
 
@@ -276,7 +275,7 @@ namespace VSDebugExtension
         Main.reportInternalException( e, "Exception in createWindow for " + szLogicWndTypeId );
         return OPRESULT.OPRES_FAIL;
       }
-      return rc;
+      return OPRESULT.OPRES_OK;
     }
     //
     public delegate OPRESULT destroyWindowDelegate(
@@ -288,8 +287,7 @@ namespace VSDebugExtension
     public OPRESULT destroyWindow(
       string szWindowId )
     {
-      OPRESULT rc = OPRESULT.OPRES_OK;
-      return rc;
+      return OPRESULT.OPRES_OK;
     }
     //
     public delegate OPRESULT showWindowDelegate(
@@ -307,7 +305,6 @@ namespace VSDebugExtension
       bool bShow,
       bool activate )
     {
-      OPRESULT rc = OPRESULT.OPRES_OK;
       IWindow window = WindowRegistrar.getWindow( szWindowId );
       if( null == window )
       {
@@ -328,7 +325,7 @@ namespace VSDebugExtension
       {
         window.Visible = bShow;
       }
-      return rc;
+      return OPRESULT.OPRES_OK;
     }
     //
     public delegate OPRESULT setWindowStateDelegate(
@@ -405,22 +402,19 @@ namespace VSDebugExtension
 string szWindowId,
 string szDndXmlData )
     {
-      OPRESULT rc = OPRESULT.OPRES_OK;
-      return rc;
+      return OPRESULT.OPRES_OK;
     }
     //
     public OPRESULT setClipboardData(
       string szXmlData )
     {
-      OPRESULT rc = OPRESULT.OPRES_OK;
-      return rc;
+      return OPRESULT.OPRES_OK;
     }
     //
     public string getClipboardData(
       string szDataType )
     {
-      string Data = "";
-      return Data;
+      return "";
     }
     //
     public delegate OPRESULT onNotificationDelegate(

@@ -106,8 +106,6 @@ namespace VSDebugExtension.Dialogs
                 // Fire the _btnCancel click event
                 _btnCancel.PerformClick();
             }
-
-            return;
         }
         public override void close()
         {

@@ -72,10 +72,7 @@ namespace VSDebugExtension.Windows
 
         private string normalize(string filename)
         {
-            string fn = filename;
-            fn = fn.Replace('/', '\\');
-            
-            return fn;
+            return filename.Replace('/', '\\');
         }
 
         private void jumpToSource(uint line)

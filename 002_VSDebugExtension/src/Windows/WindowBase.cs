@@ -155,15 +155,13 @@ namespace VSDebugExtension.Windows {
                 object val;
                 // The tool window instance id given to FindToolWindow serves as the index of the
                 // logical window type and may come back boxed as uint or int, so both are unboxed.
-                int result = wndFrame.GetProperty((int)__VSFPROPID.VSFPROPID_MultiInstanceToolNum, out val);
+                wndFrame.GetProperty((int)__VSFPROPID.VSFPROPID_MultiInstanceToolNum, out val);
                 int toolbarID = 0;
 
                 if (val.GetType().Equals(typeof(uint))) {
-                    uint id = (uint)val;
-                    toolbarID = (int)id;
+                    toolbarID = (int)(uint)val;
                 } else {
-                    int id = (int)val;
-                    toolbarID = id;
+                    toolbarID = (int)val;
                 }
 
                 string logicalType = WindowRegistrar.getLogicalTypeByIndex(toolbarID);
@@ -211,15 +209,13 @@ namespace VSDebugExtension.Windows {
 
                 IVsWindowFrame wndFrame = (IVsWindowFrame)Frame;
                 object val;
-                int result = wndFrame.GetProperty((int)__VSFPROPID.VSFPROPID_MultiInstanceToolNum, out val);
+                wndFrame.GetProperty((int)__VSFPROPID.VSFPROPID_MultiInstanceToolNum, out val);
                 int toolbarID = 0;
 
                 if (val.GetType().Equals(typeof(uint))) {
-                    uint id = (uint)val;
-                    toolbarID = (int)id;
+                    toolbarID = (int)(uint)val;
                 } else {
-                    int id = (int)val;
-                    toolbarID = id;
+                    toolbarID = (int)val;
                 }
 
                 string logicalType = WindowRegistrar.getLogicalTypeByIndex(toolbarID);

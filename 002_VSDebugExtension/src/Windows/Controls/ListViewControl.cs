@@ -1000,7 +1000,7 @@ namespace VSDebugExtension.Windows.Controls
                             
                             // Each column gets the larger of its header text width and the "X"
                             // width.
-                            int colHeaderWidth = TextRenderer.MeasureText((string)this.listView.Columns[i].Text, font).Width + 2 * borderSize;
+                            int colHeaderWidth = TextRenderer.MeasureText(this.listView.Columns[i].Text, font).Width + 2 * borderSize;
                             int adjustedWidth = colHeaderWidth;
                             if (minTextWidth > colHeaderWidth)
                             {
