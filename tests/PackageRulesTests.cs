@@ -187,10 +187,10 @@ public class PackageRulesTests
             + "<CONTROL ID='AddressRangeTo' ENABLED='false'/><CONTROL ID='NoSuchControl' TEXT='x'/></DIALOG>")));
         dialog.show(false);
         CodeRangeFilterDialogForm form = Application.OpenForms.OfType<CodeRangeFilterDialogForm>().Last();
-        Assert.Equal("main", form.entireFunctionComboBox.Text);
+        Assert.Equal("main", form.entireFunctionTextBox.Text);
         Assert.True(form.addressRangeRadioButton.Checked);
         Assert.False(form.entireFunctionRadioButton.Checked);
-        Assert.False(form.addressRangeToComboBox.Enabled);
+        Assert.False(form.addressRangeToTextBox.Enabled);
         Assert.Empty(Engine.Lines());
 
         form.oKbutton.PerformClick();

@@ -16,10 +16,10 @@ namespace VSDebugExtension
         CodeRangeFilterDialogForm form = ( CodeRangeFilterDialogForm ) _windowForm;
 
         // register controls in this dialog
-        registerControl( new TextBoxControl( "EntireFuntion", id, form.entireFunctionComboBox ) );
-        registerControl( new TextBoxControl( "EntireSourceFile", id, form.entireSourceFileComboBox ) );
-        registerControl( new TextBoxControl( "AddressRangeFrom", id, form.addressRangeFromComboBox ) );
-        registerControl( new TextBoxControl( "AddressRangeTo", id, form.addressRangeToComboBox ) );
+        registerControl( new TextBoxControl( "EntireFuntion", id, form.entireFunctionTextBox ) );
+        registerControl( new TextBoxControl( "EntireSourceFile", id, form.entireSourceFileTextBox ) );
+        registerControl( new TextBoxControl( "AddressRangeFrom", id, form.addressRangeFromTextBox ) );
+        registerControl( new TextBoxControl( "AddressRangeTo", id, form.addressRangeToTextBox ) );
         registerControl( new ComboBoxControl( "LanguageDropDown", id, form.languageDropDown ) );
         registerControl( new ButtonControl( "OkButton", id, form.oKbutton ) );
         registerControl( new ButtonControl( "CancelButton", id, form.cancelButton ) );

@@ -19,7 +19,7 @@ namespace VSDebugExtension
 
         // register controls in this dialog
         registerControl( new CheckBoxControl( "EnableCheckBox", id, form.enableCheckBox ) );
-        registerControl( new TextBoxControl( "AddressComboBox", id, form.addressComboBox ) );
+        registerControl( new TextBoxControl( "AddressComboBox", id, form.addressTextBox ) );
         registerControl( new ComboBoxControl( "LanguageDropDown", id, form.languageDropDown ) );
         registerControl( new ButtonControl( "OkButton", id, form.oKbutton ) );
         registerControl( new ButtonControl( "CancelButton", id, form.cancelButton ) );

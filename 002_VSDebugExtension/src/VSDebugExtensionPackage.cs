@@ -132,14 +132,14 @@ namespace VSDebugExtension
 				res_command = OLECMDF.OLECMDF_SUPPORTED;
 				// An enabled, visible, unchecked action yields SUPPORTED | ENABLED; a hidden one
 				// adds INVISIBLE and a checked one LATCHED.
-				IAction ast = this._actionMgr.find(prgCmds[cmd].cmdID);
-				if (ast != null)
+				IAction action = this._actionMgr.find(prgCmds[cmd].cmdID);
+				if (action != null)
 				{
-					if (ast.getEnabled())
+					if (action.getEnabled())
 						res_command |= OLECMDF.OLECMDF_ENABLED;
-					if (!ast.getVisible())
+					if (!action.getVisible())
 						res_command |= OLECMDF.OLECMDF_INVISIBLE;
-					if (ast.getChecked())
+					if (action.getChecked())
 						res_command |= OLECMDF.OLECMDF_LATCHED;
 				}
 				else

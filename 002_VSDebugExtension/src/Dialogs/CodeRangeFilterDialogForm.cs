@@ -25,14 +25,10 @@ namespace VSDebugExtension.Dialogs
         public System.Windows.Forms.GroupBox codeRangeGroup;
         private System.Windows.Forms.Label addressRangeFromLabel;
         private System.Windows.Forms.Label addressRangeToLabel;
-        /// <summary>
-        /// Despite the ComboBox names, these four inputs are plain TextBoxes; they have no item
-        /// list.
-        /// </summary>
-        public System.Windows.Forms.TextBox entireFunctionComboBox;
-        public System.Windows.Forms.TextBox entireSourceFileComboBox;
-        public System.Windows.Forms.TextBox addressRangeToComboBox;
-        public System.Windows.Forms.TextBox addressRangeFromComboBox;
+        public System.Windows.Forms.TextBox entireFunctionTextBox;
+        public System.Windows.Forms.TextBox entireSourceFileTextBox;
+        public System.Windows.Forms.TextBox addressRangeToTextBox;
+        public System.Windows.Forms.TextBox addressRangeFromTextBox;
         private System.Windows.Forms.TableLayoutPanel codeRangeTableLayoutPanel;
         public RadioButton entireFunctionRadioButton;
         public RadioButton entireSourceFileRadioButton;
@@ -92,11 +88,11 @@ namespace VSDebugExtension.Dialogs
             this.addressRangeFromLabel = new System.Windows.Forms.Label();
             this.entireFunctionRadioButton = new System.Windows.Forms.RadioButton();
             this.addressRangeRadioButton = new System.Windows.Forms.RadioButton();
-            this.entireFunctionComboBox = new System.Windows.Forms.TextBox();
-            this.addressRangeToComboBox = new System.Windows.Forms.TextBox();
-            this.entireSourceFileComboBox = new System.Windows.Forms.TextBox();
+            this.entireFunctionTextBox = new System.Windows.Forms.TextBox();
+            this.addressRangeToTextBox = new System.Windows.Forms.TextBox();
+            this.entireSourceFileTextBox = new System.Windows.Forms.TextBox();
             this.addressRangeToLabel = new System.Windows.Forms.Label();
-            this.addressRangeFromComboBox = new System.Windows.Forms.TextBox();
+            this.addressRangeFromTextBox = new System.Windows.Forms.TextBox();
             this.languageDropDown = new System.Windows.Forms.ComboBox();
             this.langLabel = new System.Windows.Forms.Label();
             this.seperatorLine = new System.Windows.Forms.Label();
@@ -208,11 +204,11 @@ namespace VSDebugExtension.Dialogs
             this.codeRangeTableLayoutPanel.Controls.Add(this.addressRangeFromLabel, 1, 2);
             this.codeRangeTableLayoutPanel.Controls.Add(this.entireFunctionRadioButton, 0, 0);
             this.codeRangeTableLayoutPanel.Controls.Add(this.addressRangeRadioButton, 0, 2);
-            this.codeRangeTableLayoutPanel.Controls.Add(this.entireFunctionComboBox, 1, 0);
-            this.codeRangeTableLayoutPanel.Controls.Add(this.addressRangeToComboBox, 2, 3);
-            this.codeRangeTableLayoutPanel.Controls.Add(this.entireSourceFileComboBox, 1, 1);
+            this.codeRangeTableLayoutPanel.Controls.Add(this.entireFunctionTextBox, 1, 0);
+            this.codeRangeTableLayoutPanel.Controls.Add(this.addressRangeToTextBox, 2, 3);
+            this.codeRangeTableLayoutPanel.Controls.Add(this.entireSourceFileTextBox, 1, 1);
             this.codeRangeTableLayoutPanel.Controls.Add(this.addressRangeToLabel, 1, 3);
-            this.codeRangeTableLayoutPanel.Controls.Add(this.addressRangeFromComboBox, 2, 2);
+            this.codeRangeTableLayoutPanel.Controls.Add(this.addressRangeFromTextBox, 2, 2);
             this.codeRangeTableLayoutPanel.Controls.Add(this.languageDropDown, 2, 4);
             this.codeRangeTableLayoutPanel.Controls.Add(this.langLabel, 0, 4);
             this.codeRangeTableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -276,31 +272,31 @@ namespace VSDebugExtension.Dialogs
             this.addressRangeRadioButton.Text = "&Address Range:";
             this.addressRangeRadioButton.UseVisualStyleBackColor = true;
             // 
-            // entireFunctionComboBox
+            // entireFunctionTextBox
             // 
-            this.entireFunctionComboBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.codeRangeTableLayoutPanel.SetColumnSpan(this.entireFunctionComboBox, 2);
-            this.entireFunctionComboBox.Location = new System.Drawing.Point(156, 9);
-            this.entireFunctionComboBox.Name = "entireFunctionComboBox";
-            this.entireFunctionComboBox.Size = new System.Drawing.Size(307, 20);
-            this.entireFunctionComboBox.TabIndex = 2;
+            this.entireFunctionTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.codeRangeTableLayoutPanel.SetColumnSpan(this.entireFunctionTextBox, 2);
+            this.entireFunctionTextBox.Location = new System.Drawing.Point(156, 9);
+            this.entireFunctionTextBox.Name = "entireFunctionTextBox";
+            this.entireFunctionTextBox.Size = new System.Drawing.Size(307, 20);
+            this.entireFunctionTextBox.TabIndex = 2;
             // 
-            // addressRangeToComboBox
+            // addressRangeToTextBox
             // 
-            this.addressRangeToComboBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.addressRangeToComboBox.Location = new System.Drawing.Point(206, 106);
-            this.addressRangeToComboBox.Name = "addressRangeToComboBox";
-            this.addressRangeToComboBox.Size = new System.Drawing.Size(257, 20);
-            this.addressRangeToComboBox.TabIndex = 7;
+            this.addressRangeToTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.addressRangeToTextBox.Location = new System.Drawing.Point(206, 106);
+            this.addressRangeToTextBox.Name = "addressRangeToTextBox";
+            this.addressRangeToTextBox.Size = new System.Drawing.Size(257, 20);
+            this.addressRangeToTextBox.TabIndex = 7;
             // 
-            // entireSourceFileComboBox
+            // entireSourceFileTextBox
             // 
-            this.entireSourceFileComboBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.codeRangeTableLayoutPanel.SetColumnSpan(this.entireSourceFileComboBox, 2);
-            this.entireSourceFileComboBox.Location = new System.Drawing.Point(156, 41);
-            this.entireSourceFileComboBox.Name = "entireSourceFileComboBox";
-            this.entireSourceFileComboBox.Size = new System.Drawing.Size(307, 20);
-            this.entireSourceFileComboBox.TabIndex = 4;
+            this.entireSourceFileTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.codeRangeTableLayoutPanel.SetColumnSpan(this.entireSourceFileTextBox, 2);
+            this.entireSourceFileTextBox.Location = new System.Drawing.Point(156, 41);
+            this.entireSourceFileTextBox.Name = "entireSourceFileTextBox";
+            this.entireSourceFileTextBox.Size = new System.Drawing.Size(307, 20);
+            this.entireSourceFileTextBox.TabIndex = 4;
             // 
             // addressRangeToLabel
             // 
@@ -312,13 +308,13 @@ namespace VSDebugExtension.Dialogs
             this.addressRangeToLabel.TabIndex = 8;
             this.addressRangeToLabel.Text = "To:";
             // 
-            // addressRangeFromComboBox
+            // addressRangeFromTextBox
             // 
-            this.addressRangeFromComboBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.addressRangeFromComboBox.Location = new System.Drawing.Point(206, 73);
-            this.addressRangeFromComboBox.Name = "addressRangeFromComboBox";
-            this.addressRangeFromComboBox.Size = new System.Drawing.Size(257, 20);
-            this.addressRangeFromComboBox.TabIndex = 6;
+            this.addressRangeFromTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.addressRangeFromTextBox.Location = new System.Drawing.Point(206, 73);
+            this.addressRangeFromTextBox.Name = "addressRangeFromTextBox";
+            this.addressRangeFromTextBox.Size = new System.Drawing.Size(257, 20);
+            this.addressRangeFromTextBox.TabIndex = 6;
             // 
             // languageDropDown
             // 

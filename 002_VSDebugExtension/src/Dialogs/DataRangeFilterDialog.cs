@@ -10,7 +10,7 @@ namespace VSDebugExtension.Dialogs
         {
             DataRangeFilterDialogForm form = (DataRangeFilterDialogForm)_windowForm;
 
-            registerControl(new TextBoxControl(Constants.Control.DATA_ITEM_COMBOBOX, id, form.dataItemComboBox));
+            registerControl(new TextBoxControl(Constants.Control.DATA_ITEM_COMBOBOX, id, form.dataItemTextBox));
             registerControl(new TextBoxControl(Constants.Control.BYTE_COUNT_TEXT, id, form.byteCountText));
             registerControl(new CheckBoxControl(Constants.Control.USE_SIZE_OF_CHECKBOX, id, form.useSizeOfCheckBox));
             registerControl(new ComboBoxControl(Constants.Control.DATA_RANGE_LANGUAGE_COMBOBOX, id, form.languageDropDown));

@@ -15,7 +15,7 @@ namespace VSDebugExtension.Dialogs
         private Label byteCountLabel;
         public CheckBox useSizeOfCheckBox;
         public TextBox byteCountText;
-        public TextBox dataItemComboBox;
+        public TextBox dataItemTextBox;
         private Label seperatorLine;
         public ComboBox languageDropDown;
         public Label languageLabel;
@@ -39,7 +39,7 @@ namespace VSDebugExtension.Dialogs
             this.syntaxLabel = new System.Windows.Forms.Label();
             this.tableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
             this.byteCountText = new System.Windows.Forms.TextBox();
-            this.dataItemComboBox = new System.Windows.Forms.TextBox();
+            this.dataItemTextBox = new System.Windows.Forms.TextBox();
             this.useSizeOfCheckBox = new System.Windows.Forms.CheckBox();
             this.seperatorLine = new System.Windows.Forms.Label();
             this.languageDropDown = new System.Windows.Forms.ComboBox();
@@ -89,7 +89,7 @@ namespace VSDebugExtension.Dialogs
             this.tableLayoutPanel.Controls.Add(this.byteCountText, 1, 3);
             this.tableLayoutPanel.Controls.Add(this.syntaxLabel, 0, 1);
             this.tableLayoutPanel.Controls.Add(this.descLabel, 0, 0);
-            this.tableLayoutPanel.Controls.Add(this.dataItemComboBox, 1, 2);
+            this.tableLayoutPanel.Controls.Add(this.dataItemTextBox, 1, 2);
             this.tableLayoutPanel.Controls.Add(this.useSizeOfCheckBox, 2, 3);
             this.tableLayoutPanel.Controls.Add(this.seperatorLine, 0, 5);
             this.tableLayoutPanel.Controls.Add(this.languageDropDown, 1, 4);
@@ -121,14 +121,14 @@ namespace VSDebugExtension.Dialogs
             this.byteCountText.Size = new System.Drawing.Size(75, 20);
             this.byteCountText.TabIndex = 2;
             // 
-            // dataItemComboBox
+            // dataItemTextBox
             // 
-            this.dataItemComboBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.tableLayoutPanel.SetColumnSpan(this.dataItemComboBox, 4);
-            this.dataItemComboBox.Location = new System.Drawing.Point(103, 72);
-            this.dataItemComboBox.Name = "dataItemComboBox";
-            this.dataItemComboBox.Size = new System.Drawing.Size(273, 20);
-            this.dataItemComboBox.TabIndex = 0;
+            this.dataItemTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.tableLayoutPanel.SetColumnSpan(this.dataItemTextBox, 4);
+            this.dataItemTextBox.Location = new System.Drawing.Point(103, 72);
+            this.dataItemTextBox.Name = "dataItemTextBox";
+            this.dataItemTextBox.Size = new System.Drawing.Size(273, 20);
+            this.dataItemTextBox.TabIndex = 0;
             // 
             // useSizeOfCheckBox
             // 

@@ -11,7 +11,7 @@ namespace VSDebugExtension.Dialogs {
         private System.Windows.Forms.Label descLabel;
         private System.Windows.Forms.Label syntaxLabel;
         public System.Windows.Forms.CheckBox enableCheckBox;
-        public System.Windows.Forms.TextBox addressComboBox;
+        public System.Windows.Forms.TextBox addressTextBox;
         public System.Windows.Forms.Button oKbutton;
         public System.Windows.Forms.Button cancelButton;
         private System.Windows.Forms.Label seperatorLine;
@@ -41,7 +41,7 @@ namespace VSDebugExtension.Dialogs {
             this.oKbutton = new System.Windows.Forms.Button();
             this.cancelButton = new System.Windows.Forms.Button();
             this.enableCheckBox = new System.Windows.Forms.CheckBox();
-            this.addressComboBox = new System.Windows.Forms.TextBox();
+            this.addressTextBox = new System.Windows.Forms.TextBox();
             this.tableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
             this.seperatorLine = new System.Windows.Forms.Label();
             this.languageDropDown = new System.Windows.Forms.ComboBox();
@@ -105,15 +105,15 @@ namespace VSDebugExtension.Dialogs {
             this.enableCheckBox.Text = "&Enable Detection at Address: ";
             this.enableCheckBox.UseVisualStyleBackColor = true;
             // 
-            // addressComboBox
+            // addressTextBox
             // 
-            this.addressComboBox.Anchor = ( (System.Windows.Forms.AnchorStyles)( (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right) ) );
-            this.tableLayoutPanel.SetColumnSpan(this.addressComboBox, 2);
-            this.addressComboBox.Enabled = false;
-            this.addressComboBox.Location = new System.Drawing.Point(203, 60);
-            this.addressComboBox.Name = "addressComboBox";
-            this.addressComboBox.Size = new System.Drawing.Size(213, 20);
-            this.addressComboBox.TabIndex = 1;
+            this.addressTextBox.Anchor = ( (System.Windows.Forms.AnchorStyles)( (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right) ) );
+            this.tableLayoutPanel.SetColumnSpan(this.addressTextBox, 2);
+            this.addressTextBox.Enabled = false;
+            this.addressTextBox.Location = new System.Drawing.Point(203, 60);
+            this.addressTextBox.Name = "addressTextBox";
+            this.addressTextBox.Size = new System.Drawing.Size(213, 20);
+            this.addressTextBox.TabIndex = 1;
             // 
             // tableLayoutPanel
             // 
@@ -127,7 +127,7 @@ namespace VSDebugExtension.Dialogs {
             this.tableLayoutPanel.Controls.Add(this.descLabel, 0, 0);
             this.tableLayoutPanel.Controls.Add(this.oKbutton, 1, 5);
             this.tableLayoutPanel.Controls.Add(this.enableCheckBox, 0, 2);
-            this.tableLayoutPanel.Controls.Add(this.addressComboBox, 1, 2);
+            this.tableLayoutPanel.Controls.Add(this.addressTextBox, 1, 2);
             this.tableLayoutPanel.Controls.Add(this.languageDropDown, 1, 3);
             this.tableLayoutPanel.Controls.Add(this.langLabel, 0, 3);
             this.tableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;

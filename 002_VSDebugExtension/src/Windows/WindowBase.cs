@@ -156,19 +156,19 @@ namespace VSDebugExtension.Windows {
                 // The tool window instance id given to FindToolWindow serves as the index of the
                 // logical window type and may come back boxed as uint or int, so both are unboxed.
                 wndFrame.GetProperty((int)__VSFPROPID.VSFPROPID_MultiInstanceToolNum, out val);
-                int toolbarID = 0;
+                int instanceNumber = 0;
 
                 if (val.GetType().Equals(typeof(uint))) {
-                    toolbarID = (int)(uint)val;
+                    instanceNumber = (int)(uint)val;
                 } else {
-                    toolbarID = (int)val;
+                    instanceNumber = (int)val;
                 }
 
-                string logicalType = WindowRegistrar.getLogicalTypeByIndex(toolbarID);
+                string logicalType = WindowRegistrar.getLogicalTypeByIndex(instanceNumber);
                 // The id is made and registered only once; later shows keep the same id.
                 if (_windowID == null || _windowID.Length == 0) {
                     //Initialize window id
-                    setPhysicalWindowId(WindowRegistrar.makeWindowId(logicalType, toolbarID));
+                    setPhysicalWindowId(WindowRegistrar.makeWindowId(logicalType, instanceNumber));
 
                     //Register the window
                     WindowRegistrar.addWindow(_windowID, this);
@@ -210,15 +210,15 @@ namespace VSDebugExtension.Windows {
                 IVsWindowFrame wndFrame = (IVsWindowFrame)Frame;
                 object val;
                 wndFrame.GetProperty((int)__VSFPROPID.VSFPROPID_MultiInstanceToolNum, out val);
-                int toolbarID = 0;
+                int instanceNumber = 0;
 
                 if (val.GetType().Equals(typeof(uint))) {
-                    toolbarID = (int)(uint)val;
+                    instanceNumber = (int)(uint)val;
                 } else {
-                    toolbarID = (int)val;
+                    instanceNumber = (int)val;
                 }
 
-                string logicalType = WindowRegistrar.getLogicalTypeByIndex(toolbarID);
+                string logicalType = WindowRegistrar.getLogicalTypeByIndex(instanceNumber);
                 OSGEventsListener.onWindowDestroyed(_windowID);
                 // Resetting the control clears the old content before the window is shown and
                 // created again.

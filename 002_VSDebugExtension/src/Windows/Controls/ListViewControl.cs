@@ -606,9 +606,9 @@ namespace VSDebugExtension.Windows.Controls
                         if (columnIndex != null && columnText != null)
                         {
                             int colIndex = Convert.ToInt32(DOMHelper.getStrAttr(columnIndex.Value));
-                            string colIndexStrVal = DOMHelper.getStrAttr(columnText.Value);
+                            string colText = DOMHelper.getStrAttr(columnText.Value);
 
-                            this.listView.Columns.Insert(colIndex, colIndexStrVal);
+                            this.listView.Columns.Insert(colIndex, colText);
                         }
                     }
 
@@ -985,10 +985,10 @@ namespace VSDebugExtension.Windows.Controls
                     // shared among the other columns.
                     this.listView.Columns[0].AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize); //fix first column
 
-                    int remainingWith = this.listView.ClientSize.Width;
+                    int remainingWidth = this.listView.ClientSize.Width;
                     int borderSize = this.listView.Margin.Left + this.listView.Margin.Right;
                     int firstColWidth = this.listView.Columns[0].Width;
-                    int remainingColsWith = remainingWith - firstColWidth;
+                    int remainingColsWidth = remainingWidth - firstColWidth;
 
                     if ( this._minColWidth )
                     {
@@ -1013,19 +1013,19 @@ namespace VSDebugExtension.Windows.Controls
                     else if (this._smallColWidth && this._autoResize)
                     {
                         //we need to adjust the width of the other columns
-                        if ( remainingColsWith > 0 && this.listView.Columns.Count > 1)
+                        if ( remainingColsWidth > 0 && this.listView.Columns.Count > 1)
                         {
-                            int colWith = 0;
+                            int colWidth = 0;
                             if (firstColWidth > 0)
                             {
                                 // The remaining width is split evenly with integer division, so
                                 // leftover pixels stay unused. For example, 400 - 100 = 300 across
                                 // 3 columns gives 100 each.
-                                colWith = remainingColsWith / (this.listView.Columns.Count - 1);
+                                colWidth = remainingColsWidth / (this.listView.Columns.Count - 1);
                             }
                             for (int i = 1; i < this.listView.Columns.Count; i++)
                             {
-                                this.listView.Columns[i].Width = colWith;
+                                this.listView.Columns[i].Width = colWidth;
                             }    
                         }
                     }

@@ -211,7 +211,7 @@ namespace VSDebugExtension.Windows.Controls
             // Suppresses the event handlers for the whole rebuild; the finally block restores the
             // count even on error or early return.
             _ownUpdate++;
-            Dictionary<TreeNodeCollection,SortedList<int,TreeNode>> _nodesToAdd = new Dictionary<TreeNodeCollection, SortedList<int, TreeNode>>();
+            Dictionary<TreeNodeCollection,SortedList<int,TreeNode>> nodesToAddByParent = new Dictionary<TreeNodeCollection, SortedList<int, TreeNode>>();
 
             try
             {
@@ -237,12 +237,12 @@ namespace VSDebugExtension.Windows.Controls
                 // unpositioned node gets the same key in every update.
                 _countNoPosNodes = -1;
 
-                processChildTreeNodes(treeView.Nodes, node, _nodesToAdd);
+                processChildTreeNodes(treeView.Nodes, node, nodesToAddByParent);
 
                 // Sort accumulated nodes and add them into node collections
 
 
-                if (_nodesToAdd.Count > 0 && node.GetAttribute("UpdateMode") == "rebuild")
+                if (nodesToAddByParent.Count > 0 && node.GetAttribute("UpdateMode") == "rebuild")
                 {
                     // A root "rebuild" clears the top level first, as in the list window; the
                     // top-level nodes to keep must then be sent again in this update. Otherwise
@@ -254,7 +254,7 @@ namespace VSDebugExtension.Windows.Controls
                 SortedList<int, TreeNode> nodesPositions;
                 TreeNode[] nodesArray;
 
-                foreach (var item in _nodesToAdd)
+                foreach (var item in nodesToAddByParent)
                 {
                     parentCollection = item.Key;
 
@@ -267,7 +267,7 @@ namespace VSDebugExtension.Windows.Controls
 
                     parentCollection.AddRange(nodesArray);
                 }
-                _nodesToAdd.Clear();
+                nodesToAddByParent.Clear();
 
                 ///////////////////////////////////
                 // Expand/Collapse already created nodes
@@ -330,7 +330,7 @@ namespace VSDebugExtension.Windows.Controls
 
         private enum UpdateMode { Update, Rebuild, Remove };
 
-        private void processChildTreeNodes(TreeNodeCollection nodes, XmlElement nodeData, Dictionary<TreeNodeCollection, SortedList<int, TreeNode>> _nodesToAdd)
+        private void processChildTreeNodes(TreeNodeCollection nodes, XmlElement nodeData, Dictionary<TreeNodeCollection, SortedList<int, TreeNode>> nodesToAddByParent)
         {
             // Keys are positions; SortedList throws on a duplicate, so two siblings with the same
             // Pos in one update fail the whole update.
@@ -386,14 +386,14 @@ namespace VSDebugExtension.Windows.Controls
 
                             nodesToAdd.Add(nodePos, node);
 
-                            FillTreeNode(node, treeNodeData, _nodesToAdd);
+                            FillTreeNode(node, treeNodeData, nodesToAddByParent);
                             break;
                         }
                     case UpdateMode.Update:
                         {
                             // Update requires the node to already exist; an unknown ID leads to an
                             // exception that is reported and ends the update.
-                            FillTreeNode(node, treeNodeData, _nodesToAdd);
+                            FillTreeNode(node, treeNodeData, nodesToAddByParent);
                             break;
                         }
                 }
@@ -403,7 +403,7 @@ namespace VSDebugExtension.Windows.Controls
             {
                 // A collection appears at most once here because each node's children are
                 // processed once per update.
-                _nodesToAdd.Add(nodes, nodesToAdd);
+                nodesToAddByParent.Add(nodes, nodesToAdd);
             }
         }
 
@@ -411,7 +411,7 @@ namespace VSDebugExtension.Windows.Controls
         /// Copies selection, column text and icons from the element, recurses into child TreeNode
         /// elements, and records any Expanded flag to apply later.
         /// </summary>
-        private void FillTreeNode(TreeNode node, XmlElement elem, Dictionary<TreeNodeCollection, SortedList<int, TreeNode>> _nodesToAdd)
+        private void FillTreeNode(TreeNode node, XmlElement elem, Dictionary<TreeNodeCollection, SortedList<int, TreeNode>> nodesToAddByParent)
         {
             XmlAttribute valueAttr;
 
@@ -455,7 +455,7 @@ namespace VSDebugExtension.Windows.Controls
             }
 
             // New inner tree nodes
-            processChildTreeNodes(node.Nodes, elem, _nodesToAdd);
+            processChildTreeNodes(node.Nodes, elem, nodesToAddByParent);
 
             // Expand or Collapse tree node
             if ((valueAttr = elem.Attributes["Expanded"]) != null)
