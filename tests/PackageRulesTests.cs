@@ -10,7 +10,7 @@ using VSDebugExtension.Windows.Controls;
 using Xunit;
 
 /// <summary>
-/// The rules that the package's jobs rest on.
+/// The rules that the package's commands, windows and dialogs rest on.
 /// </summary>
 public class PackageRulesTests
 {

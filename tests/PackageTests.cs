@@ -12,7 +12,7 @@ using VSHostStandIn;
 using Xunit;
 
 /// <summary>
-/// The package's jobs, as the Visual Studio stand-in loads it and the engine stand-in drives it.
+/// The package as the Visual Studio stand-in loads it and the engine stand-in drives it.
 /// </summary>
 public class PackageTests
 {
