@@ -21,8 +21,7 @@ namespace VSDebugExtension.Dialogs {
         /// use instance state.
         /// </summary>
         protected override Form createWindowForm() {
-            BitFieldEditorForm dialog = new BitFieldEditorForm();
-            return dialog;
+            return new BitFieldEditorForm();
         }
     }
 }
