@@ -209,10 +209,10 @@ namespace VSAccess
     /// The cookie from AdviseSolutionEvents is needed later in vsExit to unadvise. Without an
     /// IVsSolution no events are received and no filters are saved or restored.
     /// </summary>
-    public bool vsInit(DTE2 application, Assembly a)
+    public bool vsInit(DTE2 application, Assembly assembly)
     {
       ServiceProvider provider = new ServiceProvider(application as Microsoft.VisualStudio.OLE.Interop.IServiceProvider);
-      _assembly     = a;
+      _assembly     = assembly;
       _solution     = provider.GetService(typeof(SVsSolution)) as IVsSolution;
       _persistence  = provider.GetService(typeof(SVsSolutionPersistence)) as IVsSolutionPersistence;
       if (_solution != null)
@@ -485,12 +485,11 @@ namespace VSAccess
     /// </summary>
     public int ReadUserOptions(IStream pOptionsStream, string pszKey)
     {
-      STATSTG[] strSTAT = new STATSTG[1];
-      uint flag = (uint)0;
-      pOptionsStream.Stat(strSTAT, flag);
+      STATSTG[] stat = new STATSTG[1];
+      pOptionsStream.Stat(stat, (uint)STATFLAG.STATFLAG_DEFAULT);
 
       // Size of buffer is taken from the stream statistics
-      ULARGE_INTEGER size = strSTAT[0].cbSize;
+      ULARGE_INTEGER size = stat[0].cbSize;
       // The buffer is sized from the stream's reported length, and the whole stream is read in one
       // call.
       byte[] buffer = new byte[size.QuadPart];

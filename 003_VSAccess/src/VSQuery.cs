@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using EnvDTE;
 using EnvDTE80;
+using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Debugger.Interop;
 using Microsoft.VisualStudio.Shell.Interop;
@@ -323,10 +324,9 @@ namespace VSAccess
 
             try
             {
-                Expression expExpr = null;
                 // Every evaluation waits up to 10000 ms, so a single call can block the caller for
                 // up to 10 seconds.
-                expExpr = _app.Debugger.GetExpression(expression, true, 10000);
+                Expression expExpr = _app.Debugger.GetExpression(expression, true, 10000);
 
                 if (expExpr.IsValidValue == false)
                     return false;
@@ -550,19 +550,17 @@ namespace VSAccess
             if (denyDebugAccess())
                 return false;
 
-            bool isHex = _app.Debugger.HexDisplayMode;
             // The low 64 bits are read through the "il" pseudo-register and stored little-endian
             // in buff[0..7]. The "ih" half goes to buff[8..15]; a shorter buff, like a value that
             // does not parse, fails the read.
             string regName = "xmm" + regId + "il";
             if (isFortran())
                 regName = "c:" + regName;
-            string expression = regName;
             Expression expExpr = null;
 
             try
             {
-                expExpr = _app.Debugger.GetExpression(expression, true, 10000);
+                expExpr = _app.Debugger.GetExpression(regName, true, 10000);
             }
             catch (System.Exception e)
             {
@@ -572,13 +570,6 @@ namespace VSAccess
 
             if (expExpr.IsValidValue)
             {
-                string valStr = expExpr.Value;
-
-                // valStr is trimmed here but never used again. The parse below reads expExpr.Value
-                // itself.
-                if (valStr.IndexOf(" ") >= 0)
-                    valStr = valStr.Substring(0, valStr.IndexOf(" "));
-
                 try
                 {
                     UInt64 zmmValue = parse64BitExpressionResult(expExpr);
@@ -599,12 +590,10 @@ namespace VSAccess
             regName = "xmm" + regId + "ih";
             if (isFortran())
                 regName = "c:" + regName;
-            expression = regName;
-            expExpr = null;
 
             try
             {
-                expExpr = _app.Debugger.GetExpression(expression, true, 10000);
+                expExpr = _app.Debugger.GetExpression(regName, true, 10000);
             }
             catch (System.Exception e)
             {
@@ -614,11 +603,6 @@ namespace VSAccess
 
             if (expExpr.IsValidValue)
             {
-                string valStr = expExpr.Value;
-
-                if (valStr.IndexOf(" ") >= 0)
-                    valStr = valStr.Substring(0, valStr.IndexOf(" "));
-
                 try
                 {
                     UInt64 zmmValue = parse64BitExpressionResult(expExpr);
@@ -654,9 +638,7 @@ namespace VSAccess
             {
                 // The hex literal must have its most significant byte first. For example,
                 // buff[0..7] = 01 02 .. 08 becomes 0x0807060504030201.
-                uint buffIndex = 7 - i;
-                byte b = buff[buffIndex];
-                regName += b.ToString("X2");
+                regName += buff[7 - i].ToString("X2");
             }
 
             Expression expExpr;
@@ -679,9 +661,7 @@ namespace VSAccess
             // but the byte order is flipped, hence 15 - i to get index from the SIMD buffer's
             for (uint i = 0; i < 8; i++)
             {
-                uint buffIndex = 15 - i;
-                byte b = buff[buffIndex];
-                regName += b.ToString("X2");
+                regName += buff[15 - i].ToString("X2");
             }
 
             try
@@ -1083,8 +1063,6 @@ namespace VSAccess
 
         public int Event(IDebugEngine2 pEngine, IDebugProcess2 pProcess, IDebugProgram2 pProgram, IDebugThread2 pThread, IDebugEvent2 pEvent, ref Guid riidEvent, uint dwAttrib)
         {
-            int returnValue = 0;
-
             try
             {
                 IDebugModuleLoadEvent2 moduleLoadEvent = pEvent as IDebugModuleLoadEvent2;
@@ -1093,17 +1071,17 @@ namespace VSAccess
                     string moduleName = "";
                     int fLoad = 0;
                     IDebugModule2 module;
-                    if (moduleLoadEvent.GetModule(out module, ref moduleName, ref fLoad) == 0)
+                    if (moduleLoadEvent.GetModule(out module, ref moduleName, ref fLoad) == VSConstants.S_OK)
                     {
                         MODULE_INFO[] moduleInfo = new MODULE_INFO[1];
                         int res = module.GetInfo(enum_MODULE_INFO_FIELDS.MIF_ALLFIELDS, moduleInfo);
-                        if (0 == res)
+                        if (VSConstants.S_OK == res)
                         {
                             // find our co-process id
                             AD_PROCESS_ID[] pid = new AD_PROCESS_ID[1];
                             // The module list is keyed by the physical process id, which is the
                             // same id getFirstModule looks up through CurrentProcess.ProcessID.
-                            if (pProcess != null && pProcess.GetPhysicalProcessId(pid) == 0)
+                            if (pProcess != null && pProcess.GetPhysicalProcessId(pid) == VSConstants.S_OK)
                             {
                                 if (_processToModuleMap.ContainsKey(pid[0].dwProcessId) == false)
                                 {
@@ -1114,8 +1092,7 @@ namespace VSAccess
 
                                 if (fLoad != 0)
                                 {
-                                    UInt64 size = moduleInfo[0].m_dwSize;
-                                    notifyModuleLoad(moduleInfo[0].m_bstrName, moduleInfo[0].m_bstrUrl, moduleInfo[0].m_addrLoadAddress, size);
+                                    notifyModuleLoad(moduleInfo[0].m_bstrName, moduleInfo[0].m_bstrUrl, moduleInfo[0].m_addrLoadAddress, moduleInfo[0].m_dwSize);
                                     moduleList.Add(moduleInfo[0]);
                                 }
                                 else
@@ -1152,15 +1129,13 @@ namespace VSAccess
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(pEvent);
             }
 
-            // The method always returns 0, so errors are never passed back to the debugger.
-            return returnValue;
+            // The method always returns S_OK, so errors are never passed back to the debugger.
+            return VSConstants.S_OK;
         }
 
         private ulong parse64BitExpressionResult(Expression e)
         {
             ulong value = 0;
-
-            bool isHex = _app.Debugger.HexDisplayMode;
 
             /*
                 Visual Studio does adds ampersand to register values "#ffa221133"
