@@ -8,7 +8,7 @@ using VSHostStandIn;
 using Xunit;
 
 /// <summary>
-/// VSAccess's jobs as the package joins it: Debugger from vsInit, VSQuery through the engine's
+/// VSAccess as the package joins it: Debugger from vsInit, VSQuery through the engine's
 /// function pointers (the engine stand-in's query lines, played once the debugger link is up).
 /// </summary>
 public class VSAccessTests
