@@ -276,12 +276,12 @@ namespace VSDebugExtension.Windows.Controls
                 {
                     // Enter hides the editor. Hiding it moves focus away, so the Leave and
                     // LostFocus handlers report the result.
-                    case (char)13:
+                    case (char)Keys.Enter:
                         _editTextBox.Visible = false;
                         break;
                     // Escape clears _isEditing before focus is lost, so the finish event carries
                     // no Text.
-                    case (char)27:
+                    case (char)Keys.Escape:
                         resetAndDisableEditing();
                         break;
                     default:
